@@ -1,0 +1,43 @@
+namespace Branonor.ElsaLix.Utilities.ProjectMigration.Windows {
+    using System.Windows;
+    using Branonor.ElsaLix.Utilities.ProjectMigration.NorretorDataSync;
+
+    /// <summary>
+    /// wndMain: connects to an ElsaLix server and lists what it holds
+    /// </summary>
+    public partial class wndMain : Window {
+
+        private DataSyncClient dataSyncClient;
+
+        public wndMain() {
+            InitializeComponent();
+        }
+
+        private void btnConnect_Click(object sender, RoutedEventArgs e) {
+            this.dataSyncClient = new DataSyncClient("BasicHttpBinding_IDataSync", this.txtServerUrl.Text.TrimEnd('/') + "/Services/v3_0/DataSync.svc");
+            this.dataSyncClient.Connection_AuthenticateCompleted += this.dataSyncClient_Connection_AuthenticateCompleted;
+            this.dataSyncClient.DataSyncSystem_RetrieveCompleted += this.dataSyncClient_DataSyncSystem_RetrieveCompleted;
+            this.txtStatus.Text = "Connecting...";
+            this.dataSyncClient.Connection_AuthenticateAsync(this.txtUserName.Text, this.txtPassword.Password);
+        }
+
+        private void dataSyncClient_Connection_AuthenticateCompleted(object sender, Connection_AuthenticateCompletedEventArgs e) {
+            if (e.Error != null) {
+                this.txtStatus.Text = e.Error.Message;
+            } else if (!e.Result) {
+                this.txtStatus.Text = "The user name or password is not valid.";
+            } else {
+                this.txtStatus.Text = "Logged in.";
+                this.dataSyncClient.DataSyncSystem_RetrieveAsync();
+            }
+        }
+
+        private void dataSyncClient_DataSyncSystem_RetrieveCompleted(object sender, DataSyncSystem_RetrieveCompletedEventArgs e) {
+            if (e.Error != null) {
+                this.txtStatus.Text = e.Error.Message;
+            } else {
+                this.lstDataSyncSystems.ItemsSource = e.Result;
+            }
+        }
+    }
+}
