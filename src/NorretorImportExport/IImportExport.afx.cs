@@ -7,6 +7,48 @@ using System.ServiceModel;
 namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
     public partial class ImportExportClient : System.ServiceModel.ClientBase<IImportExport>, IImportExport {
         
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ip;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> iq;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ir;
+        
+        private System.EventHandler<Requirement_CountCompletedEventArgs> it;
+        
+        private System.EventHandler<Requirement_Create1CompletedEventArgs> iu;
+        
+        private System.EventHandler<Requirement_Create2CompletedEventArgs> iv;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> iw;
+        
+        private System.EventHandler<Requirement_RetrieveCompletedEventArgs> ix;
+        
+        private System.EventHandler<Requirement_RetrieveByIdCompletedEventArgs> iy;
+        
+        private System.EventHandler<CustomProperty_RetrieveForArtifactTypeCompletedEventArgs> iz;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ja;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> jb;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> jc;
+        
+        private System.EventHandler<DataMapping_RetrieveArtifactMappingsCompletedEventArgs> jd;
+        
+        private System.EventHandler<DataMapping_RetrieveCustomPropertyMappingCompletedEventArgs> je;
+        
+        private System.EventHandler<DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventArgs> jf;
+        
+        private System.EventHandler<DataMapping_RetrieveFieldValueMappingsCompletedEventArgs> jg;
+        
+        private System.EventHandler<DataMapping_RetrieveProjectMappingsCompletedEventArgs> jh;
+        
+        private System.EventHandler<DataMapping_RetrieveUserMappingsCompletedEventArgs> ji;
+        
+        private System.EventHandler<Document_OpenFileCompletedEventArgs> jj;
+        
+        private System.EventHandler<Document_AddFileCompletedEventArgs> jk;
+        
         /// <summary>
         /// Each event keeps its handlers in its own backing field and shares none of them with
         /// another event, so a handler has to be attached to every completion it should see. A

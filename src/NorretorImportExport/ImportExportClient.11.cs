@@ -1,7 +1,5 @@
 namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
 
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ImportExportClient : System.ServiceModel.ClientBase<Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport.IImportExport>, Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport.IImportExport {
         
         public void TestSet_AddTestMappingAsync(Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport.RemoteTestSetTestCaseMapping remoteTestSetTestCaseMapping, System.Nullable<int> existingTestSetTestCaseId, System.Collections.Generic.List<Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport.RemoteTestSetTestCaseParameter> parameters) {

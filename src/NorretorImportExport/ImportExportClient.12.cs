@@ -8,8 +8,6 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
     using Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ImportExportClient : System.ServiceModel.ClientBase<IImportExport>, IImportExport {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

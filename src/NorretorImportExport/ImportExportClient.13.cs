@@ -4,8 +4,6 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
 
     #region ImportExportClient
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ImportExportClient : System.ServiceModel.ClientBase<IImportExport>, IImportExport {
         private object[] OnEndRequirement_RetrieveComments(System.IAsyncResult result) {
             System.Collections.Generic.List<RemoteComment> retVal = this.EndRequirement_RetrieveComments(result);

@@ -357,9 +357,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
 
         private void OnTask_RetrieveForOwnerCompleted(object state) {
-            if ((this.Task_RetrieveForOwnerCompleted != null)) {
+            if ((this.gb != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_RetrieveForOwnerCompleted(this, new Task_RetrieveForOwnerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gb(this, new Task_RetrieveForOwnerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -414,9 +414,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
 
         private void OnTask_RetrieveNewCompleted(object state) {
-            if ((this.Task_RetrieveNewCompleted != null)) {
+            if ((this.gc != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_RetrieveNewCompleted(this, new Task_RetrieveNewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gc(this, new Task_RetrieveNewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -471,11 +471,11 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
 
         private void OnTask_UpdateCompleted(object state) {
-            if ((this.Task_UpdateCompleted != null)) {
+            if ((this.gd != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Only the error, the cancelled flag and the user state are passed on. A handler
                 // learns of success only by finding e.Error null.
-                this.Task_UpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.gd(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -531,9 +531,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
 
         private void OnTask_CountCompleted(object state) {
-            if ((this.Task_CountCompleted != null)) {
+            if ((this.ge != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_CountCompleted(this, new Task_CountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ge(this, new Task_CountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -585,9 +585,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
 
         private void OnTask_DeleteCompleted(object state) {
-            if ((this.Task_DeleteCompleted != null)) {
+            if ((this.gf != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Task_DeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.gf(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -639,9 +639,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
 
         private void OnTestCase_AddParameterCompleted(object state) {
-            if ((this.TestCase_AddParameterCompleted != null)) {
+            if ((this.gg != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestCase_AddParameterCompleted(this, new TestCase_AddParameterCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gg(this, new TestCase_AddParameterCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -692,9 +692,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
 
         private void OnTestCase_CountCompleted(object state) {
-            if ((this.TestCase_CountCompleted != null)) {
+            if ((this.gh != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestCase_CountCompleted(this, new TestCase_CountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gh(this, new TestCase_CountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -71,11 +71,11 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         private void OnTestCase_CreateCompleted(object state) {
             // With no subscriber, the outcome, including any error, is dropped silently. Subscribe
             // before calling TestCase_CreateAsync.
-            if ((this.TestCase_CreateCompleted != null)) {
+            if ((this.gi != null)) {
                 // InvokeAsync always hands this method its own completion args, so the cast holds.
                 // Results is only meaningful when Error is null.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.TestCase_CreateCompleted(this, new TestCase_CreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gi(this, new TestCase_CreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -140,9 +140,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnTestCase_CreateFolderCompleted(object state) {
-            if ((this.TestCase_CreateFolderCompleted != null)) {
+            if ((this.gj != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.TestCase_CreateFolderCompleted(this, new TestCase_CreateFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gj(this, new TestCase_CreateFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -202,9 +202,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnTestCase_CreateParameterTokenCompleted(object state) {
-            if ((this.TestCase_CreateParameterTokenCompleted != null)) {
+            if ((this.gk != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.TestCase_CreateParameterTokenCompleted(this, new TestCase_CreateParameterTokenCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gk(this, new TestCase_CreateParameterTokenCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -271,9 +271,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
             // The event is read twice. An unsubscribe between the check and the call on another
             // thread could null it. Completion runs on the posting context, which normally
             // prevents this.
-            if ((this.TestCase_RetrieveCompleted != null)) {
+            if ((this.gl != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.TestCase_RetrieveCompleted(this, new TestCase_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gl(this, new TestCase_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -332,9 +332,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnTestCase_RetrieveByIdCompleted(object state) {
-            if ((this.TestCase_RetrieveByIdCompleted != null)) {
+            if ((this.gm != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.TestCase_RetrieveByIdCompleted(this, new TestCase_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gm(this, new TestCase_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -395,9 +395,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnTestCase_RetrieveByReleaseIdCompleted(object state) {
-            if ((this.TestCase_RetrieveByReleaseIdCompleted != null)) {
+            if ((this.gn != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.TestCase_RetrieveByReleaseIdCompleted(this, new TestCase_RetrieveByReleaseIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gn(this, new TestCase_RetrieveByReleaseIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -457,9 +457,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnTestCase_RetrieveByTestSetIdCompleted(object state) {
-            if ((this.TestCase_RetrieveByTestSetIdCompleted != null)) {
+            if ((this.go != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.TestCase_RetrieveByTestSetIdCompleted(this, new TestCase_RetrieveByTestSetIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.go(this, new TestCase_RetrieveByTestSetIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -517,9 +517,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnTestCase_RetrieveForOwnerCompleted(object state) {
-            if ((this.TestCase_RetrieveForOwnerCompleted != null)) {
+            if ((this.gp != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.TestCase_RetrieveForOwnerCompleted(this, new TestCase_RetrieveForOwnerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gp(this, new TestCase_RetrieveForOwnerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -576,9 +576,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnTestCase_RetrieveByFolderCompleted(object state) {
-            if ((this.TestCase_RetrieveByFolderCompleted != null)) {
+            if ((this.gq != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.TestCase_RetrieveByFolderCompleted(this, new TestCase_RetrieveByFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gq(this, new TestCase_RetrieveByFolderCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -634,11 +634,11 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnTestCase_UpdateCompleted(object state) {
-            if ((this.TestCase_UpdateCompleted != null)) {
+            if ((this.gr != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 // A plain AsyncCompletedEventArgs is raised because there is no typed result.
                 // Handlers get only the error, the cancelled flag and the user state.
-                this.TestCase_UpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.gr(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -1,6 +1,4 @@
 namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ImportExportClient : System.ServiceModel.ClientBase<IImportExport>, IImportExport {
         
         /// <remarks/>
@@ -47,9 +45,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnTestCase_DeleteCompleted(object state) {
-            if ((this.TestCase_DeleteCompleted != null)) {
+            if ((this.gs != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestCase_DeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.gs(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -102,9 +100,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnTestCase_MoveCompleted(object state) {
-            if ((this.TestCase_MoveCompleted != null)) {
+            if ((this.gt != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestCase_MoveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.gt(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -159,9 +157,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnTestCase_MoveStepCompleted(object state) {
-            if ((this.TestCase_MoveStepCompleted != null)) {
+            if ((this.gu != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestCase_MoveStepCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.gu(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -216,9 +214,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnTestCase_DeleteStepCompleted(object state) {
-            if ((this.TestCase_DeleteStepCompleted != null)) {
+            if ((this.gv != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestCase_DeleteStepCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.gv(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -273,9 +271,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnTestRun_CreateFromTestCasesCompleted(object state) {
-            if ((this.TestRun_CreateFromTestCasesCompleted != null)) {
+            if ((this.gw != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestRun_CreateFromTestCasesCompleted(this, new TestRun_CreateFromTestCasesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gw(this, new TestRun_CreateFromTestCasesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -329,9 +327,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnTestRun_CountCompleted(object state) {
-            if ((this.TestRun_CountCompleted != null)) {
+            if ((this.gx != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestRun_CountCompleted(this, new TestRun_CountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gx(this, new TestRun_CountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -384,9 +382,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnTestRun_CreateFromTestSetCompleted(object state) {
-            if ((this.TestRun_CreateFromTestSetCompleted != null)) {
+            if ((this.gy != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestRun_CreateFromTestSetCompleted(this, new TestRun_CreateFromTestSetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gy(this, new TestRun_CreateFromTestSetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -440,9 +438,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnTestRun_CreateForAutomationHostCompleted(object state) {
-            if ((this.TestRun_CreateForAutomationHostCompleted != null)) {
+            if ((this.gz != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestRun_CreateForAutomationHostCompleted(this, new TestRun_CreateForAutomationHostCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.gz(this, new TestRun_CreateForAutomationHostCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -497,9 +495,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnTestRun_CreateForAutomatedTestSetCompleted(object state) {
-            if ((this.TestRun_CreateForAutomatedTestSetCompleted != null)) {
+            if ((this.ha != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestRun_CreateForAutomatedTestSetCompleted(this, new TestRun_CreateForAutomatedTestSetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ha(this, new TestRun_CreateForAutomatedTestSetCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -553,9 +551,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnTestRun_RecordAutomated1Completed(object state) {
-            if ((this.TestRun_RecordAutomated1Completed != null)) {
+            if ((this.hb != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestRun_RecordAutomated1Completed(this, new TestRun_RecordAutomated1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.hb(this, new TestRun_RecordAutomated1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -30,12 +30,12 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// any error, is silently dropped.
         /// </summary>
         private void OnRelease_CountCompleted(object state) {
-            if ((this.Release_CountCompleted != null)) {
+            if ((this.ih != null)) {
                 // The state passed to this callback is always the InvokeAsyncCompletedEventArgs
                 // built by ClientBase, which carries results, error, cancellation flag and user
                 // state together.
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Release_CountCompleted(this, new Release_CountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ih(this, new Release_CountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -106,9 +106,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
 
         private void OnRelease_CreateCompleted(object state) {
-            if ((this.Release_CreateCompleted != null)) {
+            if ((this.ii != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Release_CreateCompleted(this, new Release_CreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ii(this, new Release_CreateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -171,9 +171,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// value. A failed call shows up as a non-null Error here and is not thrown.
         /// </summary>
         private void OnRelease_RemoveTestMappingCompleted(object state) {
-            if ((this.Release_RemoveTestMappingCompleted != null)) {
+            if ((this.ij != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Release_RemoveTestMappingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ij(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -236,9 +236,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
 
         private void OnRelease_RetrieveCompleted(object state) {
-            if ((this.Release_RetrieveCompleted != null)) {
+            if ((this.ik != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Release_RetrieveCompleted(this, new Release_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ik(this, new Release_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -298,9 +298,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
 
         private void OnRelease_Retrieve2Completed(object state) {
-            if ((this.Release_Retrieve2Completed != null)) {
+            if ((this.il != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Release_Retrieve2Completed(this, new Release_Retrieve2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.il(this, new Release_Retrieve2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -365,9 +365,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
 
         private void OnRelease_RetrieveByIdCompleted(object state) {
-            if ((this.Release_RetrieveByIdCompleted != null)) {
+            if ((this.im != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Release_RetrieveByIdCompleted(this, new Release_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.im(this, new Release_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -423,9 +423,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
 
         private void OnRelease_UpdateCompleted(object state) {
-            if ((this.Release_UpdateCompleted != null)) {
+            if ((this.io != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Release_UpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.io(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -482,9 +482,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
 
         private void OnRelease_DeleteCompleted(object state) {
-            if ((this.Release_DeleteCompleted != null)) {
+            if ((this.ip != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Release_DeleteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ip(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -546,9 +546,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
 
         private void OnRelease_MoveCompleted(object state) {
-            if ((this.Release_MoveCompleted != null)) {
+            if ((this.iq != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Release_MoveCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.iq(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -609,9 +609,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
 
         private void OnRequirement_AddTestCoverageCompleted(object state) {
-            if ((this.Requirement_AddTestCoverageCompleted != null)) {
+            if ((this.ir != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Requirement_AddTestCoverageCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ir(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -671,9 +671,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
 
         private void OnRequirement_CountCompleted(object state) {
-            if ((this.Requirement_CountCompleted != null)) {
+            if ((this.it != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Requirement_CountCompleted(this, new Requirement_CountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.it(this, new Requirement_CountCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 

@@ -12,14 +12,14 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         private void OnRequirement_Create1Completed(object state) {
             // With no subscriber the outcome is discarded, including any error, because nothing
             // here rethrows it.
-            if ((this.Requirement_Create1Completed != null)) {
+            if ((this.iu != null)) {
                 // The state is always the args object ClientBase builds after the end delegate
                 // returns or throws. An exception from the end step arrives in Error instead of
                 // propagating.
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // e.Results is the array the end delegate returned, unchanged. It is null when
                 // that delegate threw.
-                this.Requirement_Create1Completed(this, new Requirement_Create1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.iu(this, new Requirement_Create1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -103,11 +103,11 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// when no handler is attached.
         /// </summary>
         private void OnRequirement_Create2Completed(object state) {
-            if ((this.Requirement_Create2Completed != null)) {
+            if ((this.iv != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Error and Cancelled are forwarded next to Results, so a handler must check them
                 // before using the created requirement.
-                this.Requirement_Create2Completed(this, new Requirement_Create2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.iv(this, new Requirement_Create2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -171,11 +171,11 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnRequirement_RemoveTestCoverageCompleted(object state) {
-            if ((this.Requirement_RemoveTestCoverageCompleted != null)) {
+            if ((this.iw != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Plain AsyncCompletedEventArgs carries no Results, which is why the end delegate
                 // may return null for this operation.
-                this.Requirement_RemoveTestCoverageCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.iw(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -243,11 +243,11 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnRequirement_RetrieveCompleted(object state) {
-            if ((this.Requirement_RetrieveCompleted != null)) {
+            if ((this.ix != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Results is forwarded even when Error is set. It is null in that case, so a
                 // handler has to look at Error first.
-                this.Requirement_RetrieveCompleted(this, new Requirement_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ix(this, new Requirement_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -314,11 +314,11 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnRequirement_RetrieveByIdCompleted(object state) {
-            if ((this.Requirement_RetrieveByIdCompleted != null)) {
+            if ((this.iy != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Dispatch runs on the captured context, and the outcome is dropped when no
                 // handler is attached.
-                this.Requirement_RetrieveByIdCompleted(this, new Requirement_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.iy(this, new Requirement_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -382,11 +382,11 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnCustomProperty_RetrieveForArtifactTypeCompleted(object state) {
-            if ((this.CustomProperty_RetrieveForArtifactTypeCompleted != null)) {
+            if ((this.iz != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Error and Cancelled are forwarded alongside Results and must be checked before
                 // the list is used.
-                this.CustomProperty_RetrieveForArtifactTypeCompleted(this, new CustomProperty_RetrieveForArtifactTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.iz(this, new CustomProperty_RetrieveForArtifactTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -455,11 +455,11 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnDataMapping_AddArtifactMappingsCompleted(object state) {
-            if ((this.DataMapping_AddArtifactMappingsCompleted != null)) {
+            if ((this.ja != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Only Error, Cancelled and UserState exist for this operation; there is no
                 // Results.
-                this.DataMapping_AddArtifactMappingsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.ja(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -526,11 +526,11 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnDataMapping_AddUserMappingsCompleted(object state) {
-            if ((this.DataMapping_AddUserMappingsCompleted != null)) {
+            if ((this.jb != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // The outcome is dropped when no handler is attached, including an error from the
                 // server.
-                this.DataMapping_AddUserMappingsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.jb(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -595,11 +595,11 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnDataMapping_RemoveArtifactMappingsCompleted(object state) {
-            if ((this.DataMapping_RemoveArtifactMappingsCompleted != null)) {
+            if ((this.jc != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Plain AsyncCompletedEventArgs with no Results, matching the null returned by the
                 // end delegate.
-                this.DataMapping_RemoveArtifactMappingsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.jc(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -665,11 +665,11 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnDataMapping_RetrieveArtifactMappingsCompleted(object state) {
-            if ((this.DataMapping_RetrieveArtifactMappingsCompleted != null)) {
+            if ((this.jd != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Error and Cancelled are forwarded next to Results, so check them before reading
                 // the mappings.
-                this.DataMapping_RetrieveArtifactMappingsCompleted(this, new DataMapping_RetrieveArtifactMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.jd(this, new DataMapping_RetrieveArtifactMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

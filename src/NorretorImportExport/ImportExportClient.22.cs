@@ -81,12 +81,12 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// notice.
         /// </summary>
         private void OnDataMapping_RetrieveCustomPropertyMappingCompleted(object state) {
-            if ((this.DataMapping_RetrieveCustomPropertyMappingCompleted != null)) {
+            if ((this.je != null)) {
                 // The state is always the InvokeAsyncCompletedEventArgs built by ClientBase.
                 // Error, Cancelled and UserState are copied unchanged so handlers can tell calls
                 // and failures apart.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DataMapping_RetrieveCustomPropertyMappingCompleted(this, new DataMapping_RetrieveCustomPropertyMappingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.je(this, new DataMapping_RetrieveCustomPropertyMappingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -156,9 +156,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// discarded.
         /// </summary>
         private void OnDataMapping_RetrieveCustomPropertyValueMappingsCompleted(object state) {
-            if ((this.DataMapping_RetrieveCustomPropertyValueMappingsCompleted != null)) {
+            if ((this.jf != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DataMapping_RetrieveCustomPropertyValueMappingsCompleted(this, new DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.jf(this, new DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -227,9 +227,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// call leaves no trace.
         /// </summary>
         private void OnDataMapping_RetrieveFieldValueMappingsCompleted(object state) {
-            if ((this.DataMapping_RetrieveFieldValueMappingsCompleted != null)) {
+            if ((this.jg != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DataMapping_RetrieveFieldValueMappingsCompleted(this, new DataMapping_RetrieveFieldValueMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.jg(this, new DataMapping_RetrieveFieldValueMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -290,9 +290,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnDataMapping_RetrieveProjectMappingsCompleted(object state) {
-            if ((this.DataMapping_RetrieveProjectMappingsCompleted != null)) {
+            if ((this.jh != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DataMapping_RetrieveProjectMappingsCompleted(this, new DataMapping_RetrieveProjectMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.jh(this, new DataMapping_RetrieveProjectMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -354,9 +354,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// when a handler is attached.
         /// </summary>
         private void OnDataMapping_RetrieveUserMappingsCompleted(object state) {
-            if ((this.DataMapping_RetrieveUserMappingsCompleted != null)) {
+            if ((this.ji != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.DataMapping_RetrieveUserMappingsCompleted(this, new DataMapping_RetrieveUserMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ji(this, new DataMapping_RetrieveUserMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -419,9 +419,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// Handlers receive the file content through the event args built from e.Results.
         /// </summary>
         private void OnDocument_OpenFileCompleted(object state) {
-            if ((this.Document_OpenFileCompleted != null)) {
+            if ((this.jj != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Document_OpenFileCompleted(this, new Document_OpenFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.jj(this, new Document_OpenFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -487,9 +487,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// handler is attached.
         /// </summary>
         private void OnDocument_AddFileCompleted(object state) {
-            if ((this.Document_AddFileCompleted != null)) {
+            if ((this.jk != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.Document_AddFileCompleted(this, new Document_AddFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.jk(this, new Document_AddFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -1,5 +1,47 @@
 namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
     public partial class ImportExportClient : System.ServiceModel.ClientBase<IImportExport>, IImportExport {
+        
+        private System.EventHandler<Task_RetrieveForOwnerCompletedEventArgs> gb;
+        
+        private System.EventHandler<Task_RetrieveNewCompletedEventArgs> gc;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> gd;
+        
+        private System.EventHandler<Task_CountCompletedEventArgs> ge;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> gf;
+        
+        private System.EventHandler<TestCase_AddParameterCompletedEventArgs> gg;
+        
+        private System.EventHandler<TestCase_CountCompletedEventArgs> gh;
+        
+        private System.EventHandler<TestCase_CreateCompletedEventArgs> gi;
+        
+        private System.EventHandler<TestCase_CreateFolderCompletedEventArgs> gj;
+        
+        private System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs> gk;
+        
+        private System.EventHandler<TestCase_RetrieveCompletedEventArgs> gl;
+        
+        private System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs> gm;
+        
+        private System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs> gn;
+        
+        private System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs> go;
+        
+        private System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs> gp;
+        
+        private System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> gq;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> gr;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> gs;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> gt;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> gu;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> gv;
         /// <summary>
         /// Raised when an asynchronous Task_RetrieveForOwner call finishes. Subscribing and
         /// unsubscribing are lock-free and may happen from any thread while a call is in flight.

@@ -2,6 +2,48 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
     using System;
 
     public partial class ImportExportClient : System.ServiceModel.ClientBase<IImportExport>, IImportExport {
+        
+        private System.EventHandler<TestRun_CreateFromTestCasesCompletedEventArgs> gw;
+        
+        private System.EventHandler<TestRun_CountCompletedEventArgs> gx;
+        
+        private System.EventHandler<TestRun_CreateFromTestSetCompletedEventArgs> gy;
+        
+        private System.EventHandler<TestRun_CreateForAutomationHostCompletedEventArgs> gz;
+        
+        private System.EventHandler<TestRun_CreateForAutomatedTestSetCompletedEventArgs> ha;
+        
+        private System.EventHandler<TestRun_RecordAutomated1CompletedEventArgs> hb;
+        
+        private System.EventHandler<TestRun_RecordAutomated2CompletedEventArgs> hc;
+        
+        private System.EventHandler<TestRun_RecordAutomated3CompletedEventArgs> hd;
+        
+        private System.EventHandler<TestRun_RetrieveCompletedEventArgs> he;
+        
+        private System.EventHandler<TestRun_RetrieveManualCompletedEventArgs> hf;
+        
+        private System.EventHandler<Incident_RetrieveForOwnerCompletedEventArgs> hg;
+        
+        private System.EventHandler<Incident_RetrieveNewCompletedEventArgs> hh;
+        
+        private System.EventHandler<Incident_RetrievePrioritiesCompletedEventArgs> hi;
+        
+        private System.EventHandler<Incident_RetrieveResolutionsCompletedEventArgs> hj;
+        
+        private System.EventHandler<Incident_RetrieveSeveritiesCompletedEventArgs> hk;
+        
+        private System.EventHandler<Incident_RetrieveStatusesCompletedEventArgs> hl;
+        
+        private System.EventHandler<Incident_RetrieveTypesCompletedEventArgs> hm;
+        
+        private System.EventHandler<Incident_RetrieveWorkflowFieldsCompletedEventArgs> hn;
+        
+        private System.EventHandler<Incident_RetrieveWorkflowTransitionsCompletedEventArgs> ho;
+        
+        private System.EventHandler<Incident_RetrieveWorkflowCustomPropertiesCompletedEventArgs> hp;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> hq;
         /// <summary>
         /// Each completion event has its own explicit add and remove accessors writing a separate
         /// delegate field, so subscribing to one operation's event never subscribes to another.

@@ -1,5 +1,49 @@
 namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
     public partial class ImportExportClient : System.ServiceModel.ClientBase<IImportExport>, IImportExport {
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> hr;
+        
+        private System.EventHandler<CustomProperty_AddCustomListCompletedEventArgs> hs;
+        
+        private System.EventHandler<CustomProperty_AddCustomListValueCompletedEventArgs> ht;
+        
+        private System.EventHandler<Project_CreateCompletedEventArgs> hu;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> hv;
+        
+        private System.EventHandler<Project_RetrieveCompletedEventArgs> hw;
+        
+        private System.EventHandler<Project_RetrieveByIdCompletedEventArgs> hx;
+        
+        private System.EventHandler<Project_RetrieveUserMembershipCompletedEventArgs> hy;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> hz;
+        
+        private System.EventHandler<CustomProperty_RetrieveCustomListByIdCompletedEventArgs> ia;
+        
+        private System.EventHandler<CustomProperty_RetrieveCustomListsCompletedEventArgs> ib;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ic;
+        
+        private System.EventHandler<ProjectRole_RetrieveCompletedEventArgs> id;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ie;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ig;
+        
+        private System.EventHandler<Release_CountCompletedEventArgs> ih;
+        
+        private System.EventHandler<Release_CreateCompletedEventArgs> ii;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ij;
+        
+        private System.EventHandler<Release_RetrieveCompletedEventArgs> ik;
+        
+        private System.EventHandler<Release_Retrieve2CompletedEventArgs> il;
+        
+        private System.EventHandler<Release_RetrieveByIdCompletedEventArgs> im;
+        
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> io;
 
         /// <summary>
         /// Each event's accessors forward to their own backing member, so a handler added to one

@@ -2,8 +2,6 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
     using System;
 
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ImportExportClient : System.ServiceModel.ClientBase<Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport.IImportExport>, Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport.IImportExport {
         
         public event System.EventHandler<Incident_AddStatusCompletedEventArgs> Incident_AddStatusCompleted;

@@ -100,9 +100,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnTestRun_RecordAutomated2Completed(object state) {
-            if ((this.TestRun_RecordAutomated2Completed != null)) {
+            if ((this.hc != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestRun_RecordAutomated2Completed(this, new TestRun_RecordAutomated2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.hc(this, new TestRun_RecordAutomated2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -218,9 +218,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnTestRun_RecordAutomated3Completed(object state) {
-            if ((this.TestRun_RecordAutomated3Completed != null)) {
+            if ((this.hd != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestRun_RecordAutomated3Completed(this, new TestRun_RecordAutomated3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.hd(this, new TestRun_RecordAutomated3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -300,9 +300,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnTestRun_RetrieveCompleted(object state) {
-            if ((this.TestRun_RetrieveCompleted != null)) {
+            if ((this.he != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestRun_RetrieveCompleted(this, new TestRun_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.he(this, new TestRun_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -391,9 +391,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnTestRun_RetrieveManualCompleted(object state) {
-            if ((this.TestRun_RetrieveManualCompleted != null)) {
+            if ((this.hf != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.TestRun_RetrieveManualCompleted(this, new TestRun_RetrieveManualCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.hf(this, new TestRun_RetrieveManualCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -470,9 +470,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnIncident_RetrieveForOwnerCompleted(object state) {
-            if ((this.Incident_RetrieveForOwnerCompleted != null)) {
+            if ((this.hg != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_RetrieveForOwnerCompleted(this, new Incident_RetrieveForOwnerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.hg(this, new Incident_RetrieveForOwnerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -540,9 +540,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnIncident_RetrieveNewCompleted(object state) {
-            if ((this.Incident_RetrieveNewCompleted != null)) {
+            if ((this.hh != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_RetrieveNewCompleted(this, new Incident_RetrieveNewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.hh(this, new Incident_RetrieveNewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -610,9 +610,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnIncident_RetrievePrioritiesCompleted(object state) {
-            if ((this.Incident_RetrievePrioritiesCompleted != null)) {
+            if ((this.hi != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_RetrievePrioritiesCompleted(this, new Incident_RetrievePrioritiesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.hi(this, new Incident_RetrievePrioritiesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -680,9 +680,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnIncident_RetrieveResolutionsCompleted(object state) {
-            if ((this.Incident_RetrieveResolutionsCompleted != null)) {
+            if ((this.hj != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_RetrieveResolutionsCompleted(this, new Incident_RetrieveResolutionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.hj(this, new Incident_RetrieveResolutionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -750,9 +750,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnIncident_RetrieveSeveritiesCompleted(object state) {
-            if ((this.Incident_RetrieveSeveritiesCompleted != null)) {
+            if ((this.hk != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
-                this.Incident_RetrieveSeveritiesCompleted(this, new Incident_RetrieveSeveritiesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.hk(this, new Incident_RetrieveSeveritiesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -1,6 +1,7 @@
 // Stand-in for an ElsaLix server: the operations that the generic verbs don't serve, connection,
-// system information and data-sync systems here, the rest in the files beside it.
+// system information, projects and data-sync systems here, the rest in the files beside it.
 using Branonor.ElsaLix.Utilities.ProjectMigration.NorretorDataSync;
+using Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport;
 
 namespace ElsaLixServer;
 
@@ -24,10 +25,11 @@ public partial class Operations {
         if (!operation.StartsWith("System_") && !operation.StartsWith("Connection_") && this.session.UserId == null) {
             throw new ServiceFault("You are not logged in: call Connection_Authenticate first.");
         }
+        var kind = operation.Substring(0, operation.IndexOf('_'));
+        if (kind != "System" && kind != "Connection" && !GlobalKinds.Contains(kind) && this.session.ProjectId == null) {
+            throw new ServiceFault("No project is connected: call Connection_ConnectToProject first.");
+        }
     }
-
-    public object Generic(System.Reflection.MethodInfo operation, object[] args) =>
-        throw new ServiceFault($"{operation.Name} is not served by this server.");
 
     public bool Connection_Authenticate(string userName, string password) {
         var login = this.store.Settings.GetSection("Login");
@@ -41,7 +43,7 @@ public partial class Operations {
     public bool Connection_Authenticate2(string userName, string password, string plugInName) => this.Connection_Authenticate(userName, password);
 
     public bool Connection_ConnectToProject(int projectId) {
-        if (!this.store.Items("Project", null).Any(project => Store.Key(project) == projectId)) {
+        if (!this.Items(typeof(RemoteProject)).Any(project => Store.Key(project) == projectId)) {
             return false;
         }
         this.session.ProjectId = projectId;
@@ -59,7 +61,21 @@ public partial class Operations {
 
     public string System_GetWebServerUrl() => $"{this.request.Scheme}://{this.request.Host}{this.request.PathBase}/";
 
-    public List<RemoteDataSyncSystem> DataSyncSystem_Retrieve() => this.store.DataSyncSystems;
+    public RemoteVersion System_GetProductVersion() => this.store.Setting<RemoteVersion>("ProductVersion");
+
+    public List<RemoteSetting> System_GetSettings() => this.store.Setting<List<RemoteSetting>>("Settings");
+
+    public string System_GetArtifactUrl(int navigationLinkId, int projectId, int artifactId, string tabName) =>
+        $"{this.System_GetWebServerUrl()}{projectId}/{navigationLinkId}/{artifactId}.aspx" + (tabName == null ? "" : "?tab=" + tabName);
+
+    public RemoteProject Project_Create(RemoteProject remoteProject, int? existingProjectId) {
+        if (existingProjectId != null) {
+            this.Find(typeof(RemoteProject), existingProjectId.Value);
+        }
+        return (RemoteProject)this.Create(remoteProject);
+    }
+
+    public List<Branonor.ElsaLix.Utilities.ProjectMigration.NorretorDataSync.RemoteDataSyncSystem> DataSyncSystem_Retrieve() => this.store.DataSyncSystems;
 
     public void DataSyncSystem_SaveRunFailure(int dataSyncSystemId) {
         this.DataSyncSystem(dataSyncSystemId).DataSyncStatusId = DataSyncStatusFailure;

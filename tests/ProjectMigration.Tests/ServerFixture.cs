@@ -7,6 +7,7 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.Tests {
     using System.ServiceModel;
     using System.Threading;
     using Branonor.ElsaLix.Utilities.ProjectMigration.NorretorDataSync;
+    using Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport;
     using Xunit;
 
     /// <summary>
@@ -57,6 +58,20 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.Tests {
         /// </summary>
         public DataSyncClient NewDataSyncClient() {
             return new DataSyncClient(new BasicHttpBinding("BasicHttpBinding_ElsaLix"), new EndpointAddress(this.Url + "/Services/v3_0/DataSync.svc"));
+        }
+
+        /// <summary>An ImportExport client as the main window makes it, on the binding that App.config gives its endpoint</summary>
+        public ImportExportClient NewImportExportClient() {
+            return new ImportExportClient(new BasicHttpBinding("BasicHttpBinding_ElsaLix"), new EndpointAddress(this.Url + "/Services/v3_0/ImportExport.svc"));
+        }
+
+        /// <summary>An ImportExport client logged in and connected to a new project</summary>
+        public ImportExportClient NewProjectClient() {
+            var client = this.NewImportExportClient();
+            client.Connection_Authenticate(UserName, Password);
+            var project = client.Project_Create(new RemoteProject { Name = "Project " + Guid.NewGuid() }, null);
+            client.Connection_ConnectToProject(project.ProjectId.Value);
+            return client;
         }
 
         public void Dispose() {
