@@ -2,6 +2,7 @@
 // Nothing is written to disk; what the services offer no call to create comes from appsettings.json.
 using System.Reflection;
 using Branonor.ElsaLix.Utilities.ProjectMigration.NorretorDataSync;
+using Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport;
 
 namespace ElsaLixServer;
 
@@ -23,6 +24,8 @@ public class Store {
     public Store(IConfiguration settings) {
         this.Settings = settings;
         this.DataSyncSystems = settings.GetSection("DataSyncSystems").Get<List<RemoteDataSyncSystem>>() ?? new();
+        this.Items(nameof(RemoteProjectRole), null).AddRange(this.Setting<List<RemoteProjectRole>>("ProjectRoles"));
+        this.Items(nameof(RemoteDocumentType), null).AddRange(this.Setting<List<RemoteDocumentType>>("DocumentTypes"));
     }
 
     public T Setting<T>(string name) where T : new() => this.Settings.GetSection(name).Get<T>() ?? new T();
@@ -46,12 +49,20 @@ public class Store {
     /// <summary>The key of an item: its kind's name without Remote, plus Id, but for the kinds named here</summary>
     public static PropertyInfo KeyProperty(Type type) {
         var property = type.GetProperty(KeyNames.GetValueOrDefault(type.Name, type.Name.Substring("Remote".Length) + "Id"));
-        return property ?? KeyProperty(type.BaseType);
+        return property ?? (type.BaseType == null ? null : KeyProperty(type.BaseType));
     }
 
     public static int? Key(object item) => (int?)KeyProperty(item.GetType()).GetValue(item);
 
     private static readonly Dictionary<string, string> KeyNames = new() {
+        ["RemoteAssociation"] = "ArtifactLinkId",
+        ["RemoteDocument"] = "AttachmentId",
+        ["RemoteDocumentVersion"] = "AttachmentVersionId",
+        ["RemoteDocumentFolder"] = "ProjectAttachmentFolderId",
+        ["RemoteDocumentType"] = "ProjectAttachmentTypeId",
+        ["RemoteIncidentPriority"] = "PriorityId",
+        ["RemoteIncidentSeverity"] = "SeverityId",
+        ["RemoteTestSetTestCaseMapping"] = "TestSetTestCaseId",
     };
 
     public int NextId(string kind) {
