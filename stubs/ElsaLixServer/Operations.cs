@@ -22,6 +22,10 @@ public partial class Operations {
     }
 
     public void CheckAccess(string operation) {
+        // TestRun_RecordAutomated2 checks the login it is given itself
+        if (operation == "TestRun_RecordAutomated2") {
+            return;
+        }
         if (!operation.StartsWith("System_") && !operation.StartsWith("Connection_") && this.session.UserId == null) {
             throw new ServiceFault("You are not logged in: call Connection_Authenticate first.");
         }

@@ -17,6 +17,8 @@ public class Store {
 
     public readonly IConfiguration Settings;
     public readonly List<RemoteDataSyncSystem> DataSyncSystems;
+    /// <summary>The bytes of each file version, by AttachmentVersionId</summary>
+    public readonly Dictionary<int, byte[]> Files = new();
     private readonly Dictionary<string, Session> sessions = new();
     private readonly Dictionary<string, List<object>> items = new();
     private readonly Dictionary<string, int> lastIds = new();
