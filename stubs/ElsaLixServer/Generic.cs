@@ -30,7 +30,7 @@ public partial class Operations {
             this.Find(kindType, (int)args[0]);
             return this.Typed(returnType, this.store.Items(kind + "Comment", this.session.ProjectId).Where(c => Get(c, "ArtifactId").Equals(args[0])));
         }
-        if (verb.Contains("TestCoverage") || verb.Contains("TestMapping") || verb.Contains("TestCaseMapping")) {
+        if (verb.Contains("TestCoverage") || verb.Contains("TestMapping")) {
             return this.Mapping(verb, operation, args);
         }
         if ((verb.StartsWith("Create") || verb.StartsWith("Add")) && parameters.Length > 0 && parameters[0].ParameterType == returnType) {
