@@ -117,16 +117,22 @@ public partial class Operations {
 
     /// <summary>The stored items of the type's kind (a test run of either form is a test run), in the connected project or in none</summary>
     private List<object> Items(Type type) {
-        while (type.BaseType != typeof(object) && type.BaseType.Name != "RemoteArtifact") {
-            type = type.BaseType;
-        }
+        type = StoredKind(type);
         var kind = type.Name.Substring("Remote".Length);
         return this.store.Items(type.Name, GlobalKinds.Contains(kind) ? null : this.session.ProjectId);
     }
 
+    /// <summary>The contract type that items of the type are stored and numbered as: a test run of either form is a test run</summary>
+    private static Type StoredKind(Type type) {
+        while (type.BaseType != typeof(object) && type.BaseType.Name != "RemoteArtifact") {
+            type = type.BaseType;
+        }
+        return type;
+    }
+
     private object Create(object item) {
         this.CheckLinks(item);
-        Store.KeyProperty(item.GetType()).SetValue(item, this.store.NextId(item.GetType().Name));
+        Store.KeyProperty(item.GetType()).SetValue(item, this.store.NextId(StoredKind(item.GetType()).Name));
         item.GetType().GetProperty("CreationDate")?.SetValue(item, DateTime.Now);
         this.Items(item.GetType()).Add(item);
         return item;

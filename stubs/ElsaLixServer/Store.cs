@@ -28,6 +28,10 @@ public class Store {
         this.DataSyncSystems = settings.GetSection("DataSyncSystems").Get<List<RemoteDataSyncSystem>>() ?? new();
         this.Items(nameof(RemoteProjectRole), null).AddRange(this.Setting<List<RemoteProjectRole>>("ProjectRoles"));
         this.Items(nameof(RemoteDocumentType), null).AddRange(this.Setting<List<RemoteDocumentType>>("DocumentTypes"));
+        // the login is the first user; the users that User_Create makes are numbered after it
+        var login = this.Setting<RemoteUser>("Login");
+        this.Items(nameof(RemoteUser), null).Add(login);
+        this.lastIds[nameof(RemoteUser)] = login.UserId.Value;
     }
 
     public T Setting<T>(string name) where T : new() => this.Settings.GetSection(name).Get<T>() ?? new T();

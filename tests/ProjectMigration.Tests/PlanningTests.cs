@@ -23,6 +23,7 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.Tests {
             var user = client.User_Create(new RemoteUser { UserName = "fred" + System.Guid.NewGuid() }, 3);
             Assert.Equal(user.UserName, client.User_RetrieveById(user.UserId.Value).UserName);
             Assert.Equal(user.UserId, client.User_RetrieveByUserName(user.UserName).UserId);
+            Assert.NotEqual(client.User_RetrieveByUserName(ServerFixture.UserName).UserId, user.UserId);
             var member = Assert.Single(client.Project_RetrieveUserMembership());
             Assert.Equal(user.UserId, member.UserId);
             Assert.Equal(3, member.ProjectRoleId);

@@ -159,6 +159,7 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.Tests {
 
             forSet.ExecutionStatusId = 2;
             forSet.EndDate = DateTime.Now;
+            var manual = client.TestRun_Save(client.TestRun_CreateFromTestCases(new List<int> { testCase.TestCaseId.Value }, null), DateTime.Now).Single();
             var recorded = client.TestRun_RecordAutomated1(forSet);
             Assert.Equal(2, client.TestRun_RetrieveAutomatedById(recorded.TestRunId.Value).ExecutionStatusId);
             var batch = client.TestRun_RecordAutomated3(new List<RemoteAutomatedTestRun> { forHost });
@@ -169,9 +170,13 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.Tests {
             var runId = anonymous.TestRun_RecordAutomated2(ServerFixture.UserName, ServerFixture.Password, projectId, 1, testCase.TestCaseId.Value, null, null, null,
                 DateTime.Now.AddMinutes(-1), DateTime.Now, 1, "NUnit", "Api", 3, "Expected 1", "at Api()");
             Assert.Equal("NUnit", client.TestRun_RetrieveAutomatedById(runId).RunnerName);
+            Assert.Equal("NUnit", Assert.IsType<RemoteAutomatedTestRun>(client.TestRun_RetrieveById(runId)).RunnerName);
             Assert.Throws<FaultException<ServiceFaultMessage>>(() => anonymous.TestRun_RecordAutomated2(ServerFixture.UserName, "wrong", projectId, 1, testCase.TestCaseId.Value, null, null, null,
                 DateTime.Now, DateTime.Now, 1, "NUnit", "Api", 0, null, null));
             Assert.Equal(3, client.TestRun_RetrieveAutomated(null, null, 1, 10).Count);
+            // one sequence numbers the runs of both forms, in the order they are stored
+            var runIds = new[] { manual.TestRunId, recorded.TestRunId, batch[0].TestRunId, runId };
+            Assert.Equal(runIds.Distinct().OrderBy(id => id), runIds);
         }
     }
 }
