@@ -20,6 +20,10 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.Windows {
 
         private void btnConnect_Click(object sender, RoutedEventArgs e) {
             var serverUrl = this.txtServerUrl.Text.TrimEnd('/');
+            if (!Uri.TryCreate(serverUrl, UriKind.Absolute, out _)) {
+                this.txtStatus.Text = "The server URL is not valid.";
+                return;
+            }
             this.dataSyncClient = new DataSyncClient("BasicHttpBinding_IDataSync", serverUrl + "/Services/v3_0/DataSync.svc");
             this.dataSyncClient.Connection_AuthenticateCompleted += (s, args) => this.Completed(args, () => {
                 if (this.LoggedIn(args.Result)) {
