@@ -2,8 +2,6 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
     using System;
     using System.ServiceModel;
 
-    #region ImportExportClient
-
     public partial class ImportExportClient : System.ServiceModel.ClientBase<IImportExport>, IImportExport {
         private object[] OnEndRequirement_RetrieveComments(System.IAsyncResult result) {
             System.Collections.Generic.List<RemoteComment> retVal = this.EndRequirement_RetrieveComments(result);
@@ -605,5 +603,4 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
             return base.Channel.BeginAutomationEngine_RetrieveByToken(token, callback, asyncState);
         }
     }
-    #endregion
 }
