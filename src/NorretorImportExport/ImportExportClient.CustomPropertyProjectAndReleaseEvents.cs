@@ -1,49 +1,49 @@
 namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
     public partial class ImportExportClient : System.ServiceModel.ClientBase<IImportExport>, IImportExport {
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> hr;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> incident_DeleteCompleted;
         
-        private System.EventHandler<CustomProperty_AddCustomListCompletedEventArgs> hs;
+        private System.EventHandler<CustomProperty_AddCustomListCompletedEventArgs> customProperty_AddCustomListCompleted;
         
-        private System.EventHandler<CustomProperty_AddCustomListValueCompletedEventArgs> ht;
+        private System.EventHandler<CustomProperty_AddCustomListValueCompletedEventArgs> customProperty_AddCustomListValueCompleted;
         
-        private System.EventHandler<Project_CreateCompletedEventArgs> hu;
+        private System.EventHandler<Project_CreateCompletedEventArgs> project_CreateCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> hv;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> project_DeleteCompleted;
         
-        private System.EventHandler<Project_RetrieveCompletedEventArgs> hw;
+        private System.EventHandler<Project_RetrieveCompletedEventArgs> project_RetrieveCompleted;
         
-        private System.EventHandler<Project_RetrieveByIdCompletedEventArgs> hx;
+        private System.EventHandler<Project_RetrieveByIdCompletedEventArgs> project_RetrieveByIdCompleted;
         
-        private System.EventHandler<Project_RetrieveUserMembershipCompletedEventArgs> hy;
+        private System.EventHandler<Project_RetrieveUserMembershipCompletedEventArgs> project_RetrieveUserMembershipCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> hz;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> customProperty_UpdateCustomPropertiesCompleted;
         
-        private System.EventHandler<CustomProperty_RetrieveCustomListByIdCompletedEventArgs> ia;
+        private System.EventHandler<CustomProperty_RetrieveCustomListByIdCompletedEventArgs> customProperty_RetrieveCustomListByIdCompleted;
         
-        private System.EventHandler<CustomProperty_RetrieveCustomListsCompletedEventArgs> ib;
+        private System.EventHandler<CustomProperty_RetrieveCustomListsCompletedEventArgs> customProperty_RetrieveCustomListsCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ic;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> customProperty_UpdateCustomListCompleted;
         
-        private System.EventHandler<ProjectRole_RetrieveCompletedEventArgs> id;
+        private System.EventHandler<ProjectRole_RetrieveCompletedEventArgs> projectRole_RetrieveCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ie;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> release_AddTestMappingCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ig;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> release_AddTestMapping2Completed;
         
-        private System.EventHandler<Release_CountCompletedEventArgs> ih;
+        private System.EventHandler<Release_CountCompletedEventArgs> release_CountCompleted;
         
-        private System.EventHandler<Release_CreateCompletedEventArgs> ii;
+        private System.EventHandler<Release_CreateCompletedEventArgs> release_CreateCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ij;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> release_RemoveTestMappingCompleted;
         
-        private System.EventHandler<Release_RetrieveCompletedEventArgs> ik;
+        private System.EventHandler<Release_RetrieveCompletedEventArgs> release_RetrieveCompleted;
         
-        private System.EventHandler<Release_Retrieve2CompletedEventArgs> il;
+        private System.EventHandler<Release_Retrieve2CompletedEventArgs> release_Retrieve2Completed;
         
-        private System.EventHandler<Release_RetrieveByIdCompletedEventArgs> im;
+        private System.EventHandler<Release_RetrieveByIdCompletedEventArgs> release_RetrieveByIdCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> io;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> release_UpdateCompleted;
 
         /// <summary>
         /// Each event's accessors forward to their own backing member, so a handler added to one
@@ -52,25 +52,25 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Incident_DeleteCompleted {
             // The same handler added twice is invoked twice, and must be removed twice to stop it
             // entirely.
-            add { hr += value; }
+            add { incident_DeleteCompleted += value; }
             // Removing a handler that was never added leaves the existing subscribers unchanged
             // and does not throw.
-            remove { hr -= value; }
+            remove { incident_DeleteCompleted -= value; }
         }
 
         public event System.EventHandler<CustomProperty_AddCustomListCompletedEventArgs> CustomProperty_AddCustomListCompleted {
-            add { hs += value; }
-            remove { hs -= value; }
+            add { customProperty_AddCustomListCompleted += value; }
+            remove { customProperty_AddCustomListCompleted -= value; }
         }
 
         public event System.EventHandler<CustomProperty_AddCustomListValueCompletedEventArgs> CustomProperty_AddCustomListValueCompleted {
-            add { ht += value; }
-            remove { ht -= value; }
+            add { customProperty_AddCustomListValueCompleted += value; }
+            remove { customProperty_AddCustomListValueCompleted -= value; }
         }
 
         public event System.EventHandler<Project_CreateCompletedEventArgs> Project_CreateCompleted {
-            add { hu += value; }
-            remove { hu -= value; }
+            add { project_CreateCompleted += value; }
+            remove { project_CreateCompleted -= value; }
         }
 
         /// <summary>
@@ -78,53 +78,53 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// payload, so Error, Cancelled and UserState are all a handler can inspect.
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Project_DeleteCompleted {
-            add { hv += value; }
-            remove { hv -= value; }
+            add { project_DeleteCompleted += value; }
+            remove { project_DeleteCompleted -= value; }
         }
 
         public event System.EventHandler<Project_RetrieveCompletedEventArgs> Project_RetrieveCompleted {
-            add { hw += value; }
-            remove { hw -= value; }
+            add { project_RetrieveCompleted += value; }
+            remove { project_RetrieveCompleted -= value; }
         }
 
         public event System.EventHandler<Project_RetrieveByIdCompletedEventArgs> Project_RetrieveByIdCompleted {
-            add { hx += value; }
-            remove { hx -= value; }
+            add { project_RetrieveByIdCompleted += value; }
+            remove { project_RetrieveByIdCompleted -= value; }
         }
 
         public event System.EventHandler<Project_RetrieveUserMembershipCompletedEventArgs> Project_RetrieveUserMembershipCompleted {
-            add { hy += value; }
-            remove { hy -= value; }
+            add { project_RetrieveUserMembershipCompleted += value; }
+            remove { project_RetrieveUserMembershipCompleted -= value; }
         }
 
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CustomProperty_UpdateCustomPropertiesCompleted {
-            add { hz += value; }
-            remove { hz -= value; }
+            add { customProperty_UpdateCustomPropertiesCompleted += value; }
+            remove { customProperty_UpdateCustomPropertiesCompleted -= value; }
         }
 
         public event System.EventHandler<CustomProperty_RetrieveCustomListByIdCompletedEventArgs> CustomProperty_RetrieveCustomListByIdCompleted {
-            add { ia += value; }
-            remove { ia -= value; }
+            add { customProperty_RetrieveCustomListByIdCompleted += value; }
+            remove { customProperty_RetrieveCustomListByIdCompleted -= value; }
         }
 
         public event System.EventHandler<CustomProperty_RetrieveCustomListsCompletedEventArgs> CustomProperty_RetrieveCustomListsCompleted {
-            add { ib += value; }
-            remove { ib -= value; }
+            add { customProperty_RetrieveCustomListsCompleted += value; }
+            remove { customProperty_RetrieveCustomListsCompleted -= value; }
         }
 
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CustomProperty_UpdateCustomListCompleted {
-            add { ic += value; }
-            remove { ic -= value; }
+            add { customProperty_UpdateCustomListCompleted += value; }
+            remove { customProperty_UpdateCustomListCompleted -= value; }
         }
 
         public event System.EventHandler<ProjectRole_RetrieveCompletedEventArgs> ProjectRole_RetrieveCompleted {
-            add { id += value; }
-            remove { id -= value; }
+            add { projectRole_RetrieveCompleted += value; }
+            remove { projectRole_RetrieveCompleted -= value; }
         }
 
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Release_AddTestMappingCompleted {
-            add { ie += value; }
-            remove { ie -= value; }
+            add { release_AddTestMappingCompleted += value; }
+            remove { release_AddTestMappingCompleted -= value; }
         }
 
         /// <summary>
@@ -132,28 +132,28 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// not called when the other operation completes.
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Release_AddTestMapping2Completed {
-            add { ig += value; }
-            remove { ig -= value; }
+            add { release_AddTestMapping2Completed += value; }
+            remove { release_AddTestMapping2Completed -= value; }
         }
 
         public event System.EventHandler<Release_CountCompletedEventArgs> Release_CountCompleted {
-            add { ih += value; }
-            remove { ih -= value; }
+            add { release_CountCompleted += value; }
+            remove { release_CountCompleted -= value; }
         }
 
         public event System.EventHandler<Release_CreateCompletedEventArgs> Release_CreateCompleted {
-            add { ii += value; }
-            remove { ii -= value; }
+            add { release_CreateCompleted += value; }
+            remove { release_CreateCompleted -= value; }
         }
 
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Release_RemoveTestMappingCompleted {
-            add { ij += value; }
-            remove { ij -= value; }
+            add { release_RemoveTestMappingCompleted += value; }
+            remove { release_RemoveTestMappingCompleted -= value; }
         }
 
         public event System.EventHandler<Release_RetrieveCompletedEventArgs> Release_RetrieveCompleted {
-            add { ik += value; }
-            remove { ik -= value; }
+            add { release_RetrieveCompleted += value; }
+            remove { release_RetrieveCompleted -= value; }
         }
 
         /// <summary>
@@ -161,18 +161,18 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// written for one cannot be attached to the other.
         /// </summary>
         public event System.EventHandler<Release_Retrieve2CompletedEventArgs> Release_Retrieve2Completed {
-            add { il += value; }
-            remove { il -= value; }
+            add { release_Retrieve2Completed += value; }
+            remove { release_Retrieve2Completed -= value; }
         }
 
         public event System.EventHandler<Release_RetrieveByIdCompletedEventArgs> Release_RetrieveByIdCompleted {
-            add { im += value; }
-            remove { im -= value; }
+            add { release_RetrieveByIdCompleted += value; }
+            remove { release_RetrieveByIdCompleted -= value; }
         }
 
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Release_UpdateCompleted {
-            add { io += value; }
-            remove { io -= value; }
+            add { release_UpdateCompleted += value; }
+            remove { release_UpdateCompleted -= value; }
         }
     }
 }

@@ -81,12 +81,12 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// notice.
         /// </summary>
         private void OnDataMapping_RetrieveCustomPropertyMappingCompleted(object state) {
-            if ((this.je != null)) {
+            if ((this.dataMapping_RetrieveCustomPropertyMappingCompleted != null)) {
                 // The state is always the InvokeAsyncCompletedEventArgs built by ClientBase.
                 // Error, Cancelled and UserState are copied unchanged so handlers can tell calls
                 // and failures apart.
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.je(this, new DataMapping_RetrieveCustomPropertyMappingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dataMapping_RetrieveCustomPropertyMappingCompleted(this, new DataMapping_RetrieveCustomPropertyMappingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -156,9 +156,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// discarded.
         /// </summary>
         private void OnDataMapping_RetrieveCustomPropertyValueMappingsCompleted(object state) {
-            if ((this.jf != null)) {
+            if ((this.dataMapping_RetrieveCustomPropertyValueMappingsCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.jf(this, new DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dataMapping_RetrieveCustomPropertyValueMappingsCompleted(this, new DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -227,9 +227,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// call leaves no trace.
         /// </summary>
         private void OnDataMapping_RetrieveFieldValueMappingsCompleted(object state) {
-            if ((this.jg != null)) {
+            if ((this.dataMapping_RetrieveFieldValueMappingsCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.jg(this, new DataMapping_RetrieveFieldValueMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dataMapping_RetrieveFieldValueMappingsCompleted(this, new DataMapping_RetrieveFieldValueMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -290,9 +290,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnDataMapping_RetrieveProjectMappingsCompleted(object state) {
-            if ((this.jh != null)) {
+            if ((this.dataMapping_RetrieveProjectMappingsCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.jh(this, new DataMapping_RetrieveProjectMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dataMapping_RetrieveProjectMappingsCompleted(this, new DataMapping_RetrieveProjectMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -354,9 +354,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// when a handler is attached.
         /// </summary>
         private void OnDataMapping_RetrieveUserMappingsCompleted(object state) {
-            if ((this.ji != null)) {
+            if ((this.dataMapping_RetrieveUserMappingsCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.ji(this, new DataMapping_RetrieveUserMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dataMapping_RetrieveUserMappingsCompleted(this, new DataMapping_RetrieveUserMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -419,9 +419,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// Handlers receive the file content through the event args built from e.Results.
         /// </summary>
         private void OnDocument_OpenFileCompleted(object state) {
-            if ((this.jj != null)) {
+            if ((this.document_OpenFileCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.jj(this, new Document_OpenFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.document_OpenFileCompleted(this, new Document_OpenFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -487,9 +487,9 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// handler is attached.
         /// </summary>
         private void OnDocument_AddFileCompleted(object state) {
-            if ((this.jk != null)) {
+            if ((this.document_AddFileCompleted != null)) {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
-                this.jk(this, new Document_AddFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.document_AddFileCompleted(this, new Document_AddFileCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -7,47 +7,47 @@ using System.ServiceModel;
 namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
     public partial class ImportExportClient : System.ServiceModel.ClientBase<IImportExport>, IImportExport {
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ip;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> release_DeleteCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> iq;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> release_MoveCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ir;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> requirement_AddTestCoverageCompleted;
         
-        private System.EventHandler<Requirement_CountCompletedEventArgs> it;
+        private System.EventHandler<Requirement_CountCompletedEventArgs> requirement_CountCompleted;
         
-        private System.EventHandler<Requirement_Create1CompletedEventArgs> iu;
+        private System.EventHandler<Requirement_Create1CompletedEventArgs> requirement_Create1Completed;
         
-        private System.EventHandler<Requirement_Create2CompletedEventArgs> iv;
+        private System.EventHandler<Requirement_Create2CompletedEventArgs> requirement_Create2Completed;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> iw;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> requirement_RemoveTestCoverageCompleted;
         
-        private System.EventHandler<Requirement_RetrieveCompletedEventArgs> ix;
+        private System.EventHandler<Requirement_RetrieveCompletedEventArgs> requirement_RetrieveCompleted;
         
-        private System.EventHandler<Requirement_RetrieveByIdCompletedEventArgs> iy;
+        private System.EventHandler<Requirement_RetrieveByIdCompletedEventArgs> requirement_RetrieveByIdCompleted;
         
-        private System.EventHandler<CustomProperty_RetrieveForArtifactTypeCompletedEventArgs> iz;
+        private System.EventHandler<CustomProperty_RetrieveForArtifactTypeCompletedEventArgs> customProperty_RetrieveForArtifactTypeCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> ja;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> dataMapping_AddArtifactMappingsCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> jb;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> dataMapping_AddUserMappingsCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> jc;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> dataMapping_RemoveArtifactMappingsCompleted;
         
-        private System.EventHandler<DataMapping_RetrieveArtifactMappingsCompletedEventArgs> jd;
+        private System.EventHandler<DataMapping_RetrieveArtifactMappingsCompletedEventArgs> dataMapping_RetrieveArtifactMappingsCompleted;
         
-        private System.EventHandler<DataMapping_RetrieveCustomPropertyMappingCompletedEventArgs> je;
+        private System.EventHandler<DataMapping_RetrieveCustomPropertyMappingCompletedEventArgs> dataMapping_RetrieveCustomPropertyMappingCompleted;
         
-        private System.EventHandler<DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventArgs> jf;
+        private System.EventHandler<DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventArgs> dataMapping_RetrieveCustomPropertyValueMappingsCompleted;
         
-        private System.EventHandler<DataMapping_RetrieveFieldValueMappingsCompletedEventArgs> jg;
+        private System.EventHandler<DataMapping_RetrieveFieldValueMappingsCompletedEventArgs> dataMapping_RetrieveFieldValueMappingsCompleted;
         
-        private System.EventHandler<DataMapping_RetrieveProjectMappingsCompletedEventArgs> jh;
+        private System.EventHandler<DataMapping_RetrieveProjectMappingsCompletedEventArgs> dataMapping_RetrieveProjectMappingsCompleted;
         
-        private System.EventHandler<DataMapping_RetrieveUserMappingsCompletedEventArgs> ji;
+        private System.EventHandler<DataMapping_RetrieveUserMappingsCompletedEventArgs> dataMapping_RetrieveUserMappingsCompleted;
         
-        private System.EventHandler<Document_OpenFileCompletedEventArgs> jj;
+        private System.EventHandler<Document_OpenFileCompletedEventArgs> document_OpenFileCompleted;
         
-        private System.EventHandler<Document_AddFileCompletedEventArgs> jk;
+        private System.EventHandler<Document_AddFileCompletedEventArgs> document_AddFileCompleted;
         
         /// <summary>
         /// Each event keeps its handlers in its own backing field and shares none of them with
@@ -61,31 +61,31 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
                 // Adding a handler twice makes it run twice. The add and remove accessors take no
                 // lock, so attach and detach handlers from one thread at a time, before the async
                 // call starts.
-                this.ip += value;
+                this.release_DeleteCompleted += value;
             }
             remove {
                 // Removing a handler that was never attached leaves the list unchanged and throws
                 // nothing. If the same handler was attached more than once, each removal takes off
                 // only one copy.
-                this.ip -= value;
+                this.release_DeleteCompleted -= value;
             }
         }
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Release_MoveCompleted {
             add {
-                this.iq += value;
+                this.release_MoveCompleted += value;
             }
             remove {
-                this.iq -= value;
+                this.release_MoveCompleted -= value;
             }
         }
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Requirement_AddTestCoverageCompleted {
             add {
-                this.ir += value;
+                this.requirement_AddTestCoverageCompleted += value;
             }
             remove {
-                this.ir -= value;
+                this.requirement_AddTestCoverageCompleted -= value;
             }
         }
         
@@ -96,10 +96,10 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<Requirement_CountCompletedEventArgs> Requirement_CountCompleted {
             add {
-                this.it += value;
+                this.requirement_CountCompleted += value;
             }
             remove {
-                this.it -= value;
+                this.requirement_CountCompleted -= value;
             }
         }
         
@@ -109,46 +109,46 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<Requirement_Create1CompletedEventArgs> Requirement_Create1Completed {
             add {
-                this.iu += value;
+                this.requirement_Create1Completed += value;
             }
             remove {
-                this.iu -= value;
+                this.requirement_Create1Completed -= value;
             }
         }
         
         public event System.EventHandler<Requirement_Create2CompletedEventArgs> Requirement_Create2Completed {
             add {
-                this.iv += value;
+                this.requirement_Create2Completed += value;
             }
             remove {
-                this.iv -= value;
+                this.requirement_Create2Completed -= value;
             }
         }
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Requirement_RemoveTestCoverageCompleted {
             add {
-                this.iw += value;
+                this.requirement_RemoveTestCoverageCompleted += value;
             }
             remove {
-                this.iw -= value;
+                this.requirement_RemoveTestCoverageCompleted -= value;
             }
         }
         
         public event System.EventHandler<Requirement_RetrieveCompletedEventArgs> Requirement_RetrieveCompleted {
             add {
-                this.ix += value;
+                this.requirement_RetrieveCompleted += value;
             }
             remove {
-                this.ix -= value;
+                this.requirement_RetrieveCompleted -= value;
             }
         }
         
         public event System.EventHandler<Requirement_RetrieveByIdCompletedEventArgs> Requirement_RetrieveByIdCompleted {
             add {
-                this.iy += value;
+                this.requirement_RetrieveByIdCompleted += value;
             }
             remove {
-                this.iy -= value;
+                this.requirement_RetrieveByIdCompleted -= value;
             }
         }
         
@@ -158,91 +158,91 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<CustomProperty_RetrieveForArtifactTypeCompletedEventArgs> CustomProperty_RetrieveForArtifactTypeCompleted {
             add {
-                this.iz += value;
+                this.customProperty_RetrieveForArtifactTypeCompleted += value;
             }
             remove {
-                this.iz -= value;
+                this.customProperty_RetrieveForArtifactTypeCompleted -= value;
             }
         }
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> DataMapping_AddArtifactMappingsCompleted {
             add {
-                this.ja += value;
+                this.dataMapping_AddArtifactMappingsCompleted += value;
             }
             remove {
-                this.ja -= value;
+                this.dataMapping_AddArtifactMappingsCompleted -= value;
             }
         }
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> DataMapping_AddUserMappingsCompleted {
             add {
-                this.jb += value;
+                this.dataMapping_AddUserMappingsCompleted += value;
             }
             remove {
-                this.jb -= value;
+                this.dataMapping_AddUserMappingsCompleted -= value;
             }
         }
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> DataMapping_RemoveArtifactMappingsCompleted {
             add {
-                this.jc += value;
+                this.dataMapping_RemoveArtifactMappingsCompleted += value;
             }
             remove {
-                this.jc -= value;
+                this.dataMapping_RemoveArtifactMappingsCompleted -= value;
             }
         }
         
         public event System.EventHandler<DataMapping_RetrieveArtifactMappingsCompletedEventArgs> DataMapping_RetrieveArtifactMappingsCompleted {
             add {
-                this.jd += value;
+                this.dataMapping_RetrieveArtifactMappingsCompleted += value;
             }
             remove {
-                this.jd -= value;
+                this.dataMapping_RetrieveArtifactMappingsCompleted -= value;
             }
         }
         
         public event System.EventHandler<DataMapping_RetrieveCustomPropertyMappingCompletedEventArgs> DataMapping_RetrieveCustomPropertyMappingCompleted {
             add {
-                this.je += value;
+                this.dataMapping_RetrieveCustomPropertyMappingCompleted += value;
             }
             remove {
-                this.je -= value;
+                this.dataMapping_RetrieveCustomPropertyMappingCompleted -= value;
             }
         }
         
         public event System.EventHandler<DataMapping_RetrieveCustomPropertyValueMappingsCompletedEventArgs> DataMapping_RetrieveCustomPropertyValueMappingsCompleted {
             add {
-                this.jf += value;
+                this.dataMapping_RetrieveCustomPropertyValueMappingsCompleted += value;
             }
             remove {
-                this.jf -= value;
+                this.dataMapping_RetrieveCustomPropertyValueMappingsCompleted -= value;
             }
         }
         
         public event System.EventHandler<DataMapping_RetrieveFieldValueMappingsCompletedEventArgs> DataMapping_RetrieveFieldValueMappingsCompleted {
             add {
-                this.jg += value;
+                this.dataMapping_RetrieveFieldValueMappingsCompleted += value;
             }
             remove {
-                this.jg -= value;
+                this.dataMapping_RetrieveFieldValueMappingsCompleted -= value;
             }
         }
         
         public event System.EventHandler<DataMapping_RetrieveProjectMappingsCompletedEventArgs> DataMapping_RetrieveProjectMappingsCompleted {
             add {
-                this.jh += value;
+                this.dataMapping_RetrieveProjectMappingsCompleted += value;
             }
             remove {
-                this.jh -= value;
+                this.dataMapping_RetrieveProjectMappingsCompleted -= value;
             }
         }
         
         public event System.EventHandler<DataMapping_RetrieveUserMappingsCompletedEventArgs> DataMapping_RetrieveUserMappingsCompleted {
             add {
-                this.ji += value;
+                this.dataMapping_RetrieveUserMappingsCompleted += value;
             }
             remove {
-                this.ji -= value;
+                this.dataMapping_RetrieveUserMappingsCompleted -= value;
             }
         }
         
@@ -252,19 +252,19 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<Document_OpenFileCompletedEventArgs> Document_OpenFileCompleted {
             add {
-                this.jj += value;
+                this.document_OpenFileCompleted += value;
             }
             remove {
-                this.jj -= value;
+                this.document_OpenFileCompleted -= value;
             }
         }
         
         public event System.EventHandler<Document_AddFileCompletedEventArgs> Document_AddFileCompleted {
             add {
-                this.jk += value;
+                this.document_AddFileCompleted += value;
             }
             remove {
-                this.jk -= value;
+                this.document_AddFileCompleted -= value;
             }
         }
     }

@@ -12,14 +12,14 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         private void OnRequirement_Create1Completed(object state) {
             // With no subscriber the outcome is discarded, including any error, because nothing
             // here rethrows it.
-            if ((this.iu != null)) {
+            if ((this.requirement_Create1Completed != null)) {
                 // The state is always the args object ClientBase builds after the end delegate
                 // returns or throws. An exception from the end step arrives in Error instead of
                 // propagating.
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // e.Results is the array the end delegate returned, unchanged. It is null when
                 // that delegate threw.
-                this.iu(this, new Requirement_Create1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.requirement_Create1Completed(this, new Requirement_Create1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -103,11 +103,11 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// when no handler is attached.
         /// </summary>
         private void OnRequirement_Create2Completed(object state) {
-            if ((this.iv != null)) {
+            if ((this.requirement_Create2Completed != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Error and Cancelled are forwarded next to Results, so a handler must check them
                 // before using the created requirement.
-                this.iv(this, new Requirement_Create2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.requirement_Create2Completed(this, new Requirement_Create2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -171,11 +171,11 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnRequirement_RemoveTestCoverageCompleted(object state) {
-            if ((this.iw != null)) {
+            if ((this.requirement_RemoveTestCoverageCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Plain AsyncCompletedEventArgs carries no Results, which is why the end delegate
                 // may return null for this operation.
-                this.iw(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.requirement_RemoveTestCoverageCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -243,11 +243,11 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnRequirement_RetrieveCompleted(object state) {
-            if ((this.ix != null)) {
+            if ((this.requirement_RetrieveCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Results is forwarded even when Error is set. It is null in that case, so a
                 // handler has to look at Error first.
-                this.ix(this, new Requirement_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.requirement_RetrieveCompleted(this, new Requirement_RetrieveCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -314,11 +314,11 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnRequirement_RetrieveByIdCompleted(object state) {
-            if ((this.iy != null)) {
+            if ((this.requirement_RetrieveByIdCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Dispatch runs on the captured context, and the outcome is dropped when no
                 // handler is attached.
-                this.iy(this, new Requirement_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.requirement_RetrieveByIdCompleted(this, new Requirement_RetrieveByIdCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -382,11 +382,11 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnCustomProperty_RetrieveForArtifactTypeCompleted(object state) {
-            if ((this.iz != null)) {
+            if ((this.customProperty_RetrieveForArtifactTypeCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Error and Cancelled are forwarded alongside Results and must be checked before
                 // the list is used.
-                this.iz(this, new CustomProperty_RetrieveForArtifactTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.customProperty_RetrieveForArtifactTypeCompleted(this, new CustomProperty_RetrieveForArtifactTypeCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -455,11 +455,11 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnDataMapping_AddArtifactMappingsCompleted(object state) {
-            if ((this.ja != null)) {
+            if ((this.dataMapping_AddArtifactMappingsCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Only Error, Cancelled and UserState exist for this operation; there is no
                 // Results.
-                this.ja(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.dataMapping_AddArtifactMappingsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -526,11 +526,11 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnDataMapping_AddUserMappingsCompleted(object state) {
-            if ((this.jb != null)) {
+            if ((this.dataMapping_AddUserMappingsCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // The outcome is dropped when no handler is attached, including an error from the
                 // server.
-                this.jb(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.dataMapping_AddUserMappingsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -595,11 +595,11 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnDataMapping_RemoveArtifactMappingsCompleted(object state) {
-            if ((this.jc != null)) {
+            if ((this.dataMapping_RemoveArtifactMappingsCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Plain AsyncCompletedEventArgs with no Results, matching the null returned by the
                 // end delegate.
-                this.jc(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.dataMapping_RemoveArtifactMappingsCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -665,11 +665,11 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         private void OnDataMapping_RetrieveArtifactMappingsCompleted(object state) {
-            if ((this.jd != null)) {
+            if ((this.dataMapping_RetrieveArtifactMappingsCompleted != null)) {
                 System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IImportExport>.InvokeAsyncCompletedEventArgs)(state));
                 // Error and Cancelled are forwarded next to Results, so check them before reading
                 // the mappings.
-                this.jd(this, new DataMapping_RetrieveArtifactMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.dataMapping_RetrieveArtifactMappingsCompleted(this, new DataMapping_RetrieveArtifactMappingsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

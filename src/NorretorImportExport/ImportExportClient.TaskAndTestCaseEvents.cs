@@ -1,47 +1,47 @@
 namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
     public partial class ImportExportClient : System.ServiceModel.ClientBase<IImportExport>, IImportExport {
         
-        private System.EventHandler<Task_RetrieveForOwnerCompletedEventArgs> gb;
+        private System.EventHandler<Task_RetrieveForOwnerCompletedEventArgs> task_RetrieveForOwnerCompleted;
         
-        private System.EventHandler<Task_RetrieveNewCompletedEventArgs> gc;
+        private System.EventHandler<Task_RetrieveNewCompletedEventArgs> task_RetrieveNewCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> gd;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> task_UpdateCompleted;
         
-        private System.EventHandler<Task_CountCompletedEventArgs> ge;
+        private System.EventHandler<Task_CountCompletedEventArgs> task_CountCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> gf;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> task_DeleteCompleted;
         
-        private System.EventHandler<TestCase_AddParameterCompletedEventArgs> gg;
+        private System.EventHandler<TestCase_AddParameterCompletedEventArgs> testCase_AddParameterCompleted;
         
-        private System.EventHandler<TestCase_CountCompletedEventArgs> gh;
+        private System.EventHandler<TestCase_CountCompletedEventArgs> testCase_CountCompleted;
         
-        private System.EventHandler<TestCase_CreateCompletedEventArgs> gi;
+        private System.EventHandler<TestCase_CreateCompletedEventArgs> testCase_CreateCompleted;
         
-        private System.EventHandler<TestCase_CreateFolderCompletedEventArgs> gj;
+        private System.EventHandler<TestCase_CreateFolderCompletedEventArgs> testCase_CreateFolderCompleted;
         
-        private System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs> gk;
+        private System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs> testCase_CreateParameterTokenCompleted;
         
-        private System.EventHandler<TestCase_RetrieveCompletedEventArgs> gl;
+        private System.EventHandler<TestCase_RetrieveCompletedEventArgs> testCase_RetrieveCompleted;
         
-        private System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs> gm;
+        private System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs> testCase_RetrieveByIdCompleted;
         
-        private System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs> gn;
+        private System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs> testCase_RetrieveByReleaseIdCompleted;
         
-        private System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs> go;
+        private System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs> testCase_RetrieveByTestSetIdCompleted;
         
-        private System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs> gp;
+        private System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs> testCase_RetrieveForOwnerCompleted;
         
-        private System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> gq;
+        private System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> testCase_RetrieveByFolderCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> gr;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> testCase_UpdateCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> gs;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> testCase_DeleteCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> gt;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> testCase_MoveCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> gu;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> testCase_MoveStepCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> gv;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> testCase_DeleteStepCompleted;
         /// <summary>
         /// Raised when an asynchronous Task_RetrieveForOwner call finishes. Subscribing and
         /// unsubscribing are lock-free and may happen from any thread while a call is in flight.
@@ -53,7 +53,7 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
                 // This is a single read of the backing field and serves as the starting guess for
                 // the swap. It may already be stale by the time the swap runs, and the loop below
                 // handles that case.
-                System.EventHandler<Task_RetrieveForOwnerCompletedEventArgs> h1 = this.gb;
+                System.EventHandler<Task_RetrieveForOwnerCompletedEventArgs> h1 = this.task_RetrieveForOwnerCompleted;
                 // h3 carries the value CompareExchange last saw, so a failed pass restarts from
                 // the current list instead of rereading the field.
                 System.EventHandler<Task_RetrieveForOwnerCompletedEventArgs> h2, h3 = h1;
@@ -72,13 +72,13 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
                     // CompareExchange returns that newer list, and the loop rebuilds from it, so
                     // neither change is lost.
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gb, h4, h2);
+                        ref this.task_RetrieveForOwnerCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
             // Unsubscribing uses the same compare-and-swap loop as add. A handler removed here can
             // still run once if a completion had already read the old list before the swap.
             remove {
-                System.EventHandler<Task_RetrieveForOwnerCompletedEventArgs> h1 = this.gb;
+                System.EventHandler<Task_RetrieveForOwnerCompletedEventArgs> h1 = this.task_RetrieveForOwnerCompleted;
                 System.EventHandler<Task_RetrieveForOwnerCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
@@ -90,7 +90,7 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
                     // This uses the same retry rule as add, so a remove racing with an add on
                     // another thread keeps both effects.
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gb, h4, h2);
+                        ref this.task_RetrieveForOwnerCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
         }
@@ -102,7 +102,7 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<Task_RetrieveNewCompletedEventArgs> Task_RetrieveNewCompleted {
             add {
-                System.EventHandler<Task_RetrieveNewCompletedEventArgs> h1 = this.gc;
+                System.EventHandler<Task_RetrieveNewCompletedEventArgs> h1 = this.task_RetrieveNewCompleted;
                 System.EventHandler<Task_RetrieveNewCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
@@ -110,17 +110,17 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
                     // A failed swap means another thread changed the list, and the next pass
                     // rebuilds the list from that newer value.
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gc, h4, h2);
+                        ref this.task_RetrieveNewCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
             remove {
-                System.EventHandler<Task_RetrieveNewCompletedEventArgs> h1 = this.gc;
+                System.EventHandler<Task_RetrieveNewCompletedEventArgs> h1 = this.task_RetrieveNewCompleted;
                 System.EventHandler<Task_RetrieveNewCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<Task_RetrieveNewCompletedEventArgs> h4 = (System.EventHandler<Task_RetrieveNewCompletedEventArgs>)(System.Delegate.Remove(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gc, h4, h2);
+                        ref this.task_RetrieveNewCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
         }
@@ -131,7 +131,7 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Task_UpdateCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.gd;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.task_UpdateCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
@@ -139,17 +139,17 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
                     // A pass that loses the race to another subscriber repeats with the list that
                     // subscriber installed.
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gd, h4, h2);
+                        ref this.task_UpdateCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.gd;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.task_UpdateCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gd, h4, h2);
+                        ref this.task_UpdateCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
         }
@@ -160,25 +160,25 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<Task_CountCompletedEventArgs> Task_CountCompleted {
             add {
-                System.EventHandler<Task_CountCompletedEventArgs> h1 = this.ge;
+                System.EventHandler<Task_CountCompletedEventArgs> h1 = this.task_CountCompleted;
                 System.EventHandler<Task_CountCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<Task_CountCompletedEventArgs> h4 = (System.EventHandler<Task_CountCompletedEventArgs>)(System.Delegate.Combine(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.ge, h4, h2);
+                        ref this.task_CountCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
             // Removing a handler that is subscribed twice takes away only one copy, so the handler
             // keeps running until it is removed again.
             remove {
-                System.EventHandler<Task_CountCompletedEventArgs> h1 = this.ge;
+                System.EventHandler<Task_CountCompletedEventArgs> h1 = this.task_CountCompleted;
                 System.EventHandler<Task_CountCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<Task_CountCompletedEventArgs> h4 = (System.EventHandler<Task_CountCompletedEventArgs>)(System.Delegate.Remove(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.ge, h4, h2);
+                        ref this.task_CountCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
         }
@@ -189,24 +189,24 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Task_DeleteCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.gf;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.task_DeleteCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(h2, value));
                     // This follows the same retry rule. Duplicate adds are not filtered out.
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gf, h4, h2);
+                        ref this.task_DeleteCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.gf;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.task_DeleteCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gf, h4, h2);
+                        ref this.task_DeleteCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
         }
@@ -217,7 +217,7 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<TestCase_AddParameterCompletedEventArgs> TestCase_AddParameterCompleted {
             add {
-                System.EventHandler<TestCase_AddParameterCompletedEventArgs> h1 = this.gg;
+                System.EventHandler<TestCase_AddParameterCompletedEventArgs> h1 = this.testCase_AddParameterCompleted;
                 System.EventHandler<TestCase_AddParameterCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
@@ -225,17 +225,17 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
                     // The swap retries until no other thread has changed this event's list since
                     // it was read.
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gg, h4, h2);
+                        ref this.testCase_AddParameterCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
             remove {
-                System.EventHandler<TestCase_AddParameterCompletedEventArgs> h1 = this.gg;
+                System.EventHandler<TestCase_AddParameterCompletedEventArgs> h1 = this.testCase_AddParameterCompleted;
                 System.EventHandler<TestCase_AddParameterCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<TestCase_AddParameterCompletedEventArgs> h4 = (System.EventHandler<TestCase_AddParameterCompletedEventArgs>)(System.Delegate.Remove(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gg, h4, h2);
+                        ref this.testCase_AddParameterCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
         }
@@ -246,23 +246,23 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<TestCase_CountCompletedEventArgs> TestCase_CountCompleted {
             add {
-                System.EventHandler<TestCase_CountCompletedEventArgs> h1 = this.gh;
+                System.EventHandler<TestCase_CountCompletedEventArgs> h1 = this.testCase_CountCompleted;
                 System.EventHandler<TestCase_CountCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<TestCase_CountCompletedEventArgs> h4 = (System.EventHandler<TestCase_CountCompletedEventArgs>)(System.Delegate.Combine(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gh, h4, h2);
+                        ref this.testCase_CountCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
             remove {
-                System.EventHandler<TestCase_CountCompletedEventArgs> h1 = this.gh;
+                System.EventHandler<TestCase_CountCompletedEventArgs> h1 = this.testCase_CountCompleted;
                 System.EventHandler<TestCase_CountCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<TestCase_CountCompletedEventArgs> h4 = (System.EventHandler<TestCase_CountCompletedEventArgs>)(System.Delegate.Remove(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gh, h4, h2);
+                        ref this.testCase_CountCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
         }
@@ -274,23 +274,23 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<TestCase_CreateCompletedEventArgs> TestCase_CreateCompleted {
             add {
-                System.EventHandler<TestCase_CreateCompletedEventArgs> h1 = this.gi;
+                System.EventHandler<TestCase_CreateCompletedEventArgs> h1 = this.testCase_CreateCompleted;
                 System.EventHandler<TestCase_CreateCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<TestCase_CreateCompletedEventArgs> h4 = (System.EventHandler<TestCase_CreateCompletedEventArgs>)(System.Delegate.Combine(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gi, h4, h2);
+                        ref this.testCase_CreateCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
             remove {
-                System.EventHandler<TestCase_CreateCompletedEventArgs> h1 = this.gi;
+                System.EventHandler<TestCase_CreateCompletedEventArgs> h1 = this.testCase_CreateCompleted;
                 System.EventHandler<TestCase_CreateCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<TestCase_CreateCompletedEventArgs> h4 = (System.EventHandler<TestCase_CreateCompletedEventArgs>)(System.Delegate.Remove(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gi, h4, h2);
+                        ref this.testCase_CreateCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
         }
@@ -300,23 +300,23 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<TestCase_CreateFolderCompletedEventArgs> TestCase_CreateFolderCompleted {
             add {
-                System.EventHandler<TestCase_CreateFolderCompletedEventArgs> h1 = this.gj;
+                System.EventHandler<TestCase_CreateFolderCompletedEventArgs> h1 = this.testCase_CreateFolderCompleted;
                 System.EventHandler<TestCase_CreateFolderCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<TestCase_CreateFolderCompletedEventArgs> h4 = (System.EventHandler<TestCase_CreateFolderCompletedEventArgs>)(System.Delegate.Combine(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gj, h4, h2);
+                        ref this.testCase_CreateFolderCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
             remove {
-                System.EventHandler<TestCase_CreateFolderCompletedEventArgs> h1 = this.gj;
+                System.EventHandler<TestCase_CreateFolderCompletedEventArgs> h1 = this.testCase_CreateFolderCompleted;
                 System.EventHandler<TestCase_CreateFolderCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<TestCase_CreateFolderCompletedEventArgs> h4 = (System.EventHandler<TestCase_CreateFolderCompletedEventArgs>)(System.Delegate.Remove(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gj, h4, h2);
+                        ref this.testCase_CreateFolderCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
         }
@@ -326,23 +326,23 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs> TestCase_CreateParameterTokenCompleted {
             add {
-                System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs> h1 = this.gk;
+                System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs> h1 = this.testCase_CreateParameterTokenCompleted;
                 System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs> h4 = (System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs>)(System.Delegate.Combine(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gk, h4, h2);
+                        ref this.testCase_CreateParameterTokenCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
             remove {
-                System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs> h1 = this.gk;
+                System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs> h1 = this.testCase_CreateParameterTokenCompleted;
                 System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs> h4 = (System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs>)(System.Delegate.Remove(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gk, h4, h2);
+                        ref this.testCase_CreateParameterTokenCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
         }
@@ -353,23 +353,23 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<TestCase_RetrieveCompletedEventArgs> TestCase_RetrieveCompleted {
             add {
-                System.EventHandler<TestCase_RetrieveCompletedEventArgs> h1 = this.gl;
+                System.EventHandler<TestCase_RetrieveCompletedEventArgs> h1 = this.testCase_RetrieveCompleted;
                 System.EventHandler<TestCase_RetrieveCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<TestCase_RetrieveCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveCompletedEventArgs>)(System.Delegate.Combine(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gl, h4, h2);
+                        ref this.testCase_RetrieveCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
             remove {
-                System.EventHandler<TestCase_RetrieveCompletedEventArgs> h1 = this.gl;
+                System.EventHandler<TestCase_RetrieveCompletedEventArgs> h1 = this.testCase_RetrieveCompleted;
                 System.EventHandler<TestCase_RetrieveCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<TestCase_RetrieveCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveCompletedEventArgs>)(System.Delegate.Remove(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gl, h4, h2);
+                        ref this.testCase_RetrieveCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
         }
@@ -379,23 +379,23 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs> TestCase_RetrieveByIdCompleted {
             add {
-                System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs> h1 = this.gm;
+                System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs> h1 = this.testCase_RetrieveByIdCompleted;
                 System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs>)(System.Delegate.Combine(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gm, h4, h2);
+                        ref this.testCase_RetrieveByIdCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
             remove {
-                System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs> h1 = this.gm;
+                System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs> h1 = this.testCase_RetrieveByIdCompleted;
                 System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs>)(System.Delegate.Remove(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gm, h4, h2);
+                        ref this.testCase_RetrieveByIdCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
         }
@@ -405,23 +405,23 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs> TestCase_RetrieveByReleaseIdCompleted {
             add {
-                System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs> h1 = this.gn;
+                System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs> h1 = this.testCase_RetrieveByReleaseIdCompleted;
                 System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs>)(System.Delegate.Combine(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gn, h4, h2);
+                        ref this.testCase_RetrieveByReleaseIdCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
             remove {
-                System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs> h1 = this.gn;
+                System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs> h1 = this.testCase_RetrieveByReleaseIdCompleted;
                 System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs>)(System.Delegate.Remove(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gn, h4, h2);
+                        ref this.testCase_RetrieveByReleaseIdCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
         }
@@ -431,23 +431,23 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs> TestCase_RetrieveByTestSetIdCompleted {
             add {
-                System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs> h1 = this.go;
+                System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs> h1 = this.testCase_RetrieveByTestSetIdCompleted;
                 System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs>)(System.Delegate.Combine(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.go, h4, h2);
+                        ref this.testCase_RetrieveByTestSetIdCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
             remove {
-                System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs> h1 = this.go;
+                System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs> h1 = this.testCase_RetrieveByTestSetIdCompleted;
                 System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs>)(System.Delegate.Remove(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.go, h4, h2);
+                        ref this.testCase_RetrieveByTestSetIdCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
         }
@@ -458,23 +458,23 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs> TestCase_RetrieveForOwnerCompleted {
             add {
-                System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs> h1 = this.gp;
+                System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs> h1 = this.testCase_RetrieveForOwnerCompleted;
                 System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs>)(System.Delegate.Combine(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gp, h4, h2);
+                        ref this.testCase_RetrieveForOwnerCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
             remove {
-                System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs> h1 = this.gp;
+                System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs> h1 = this.testCase_RetrieveForOwnerCompleted;
                 System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs>)(System.Delegate.Remove(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gp, h4, h2);
+                        ref this.testCase_RetrieveForOwnerCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
         }
@@ -484,23 +484,23 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> TestCase_RetrieveByFolderCompleted {
             add {
-                System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> h1 = this.gq;
+                System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> h1 = this.testCase_RetrieveByFolderCompleted;
                 System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs>)(System.Delegate.Combine(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gq, h4, h2);
+                        ref this.testCase_RetrieveByFolderCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
             remove {
-                System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> h1 = this.gq;
+                System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> h1 = this.testCase_RetrieveByFolderCompleted;
                 System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs>)(System.Delegate.Remove(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gq, h4, h2);
+                        ref this.testCase_RetrieveByFolderCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
         }
@@ -511,23 +511,23 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> TestCase_UpdateCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.gr;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.testCase_UpdateCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gr, h4, h2);
+                        ref this.testCase_UpdateCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.gr;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.testCase_UpdateCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gr, h4, h2);
+                        ref this.testCase_UpdateCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
         }
@@ -537,23 +537,23 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> TestCase_DeleteCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.gs;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.testCase_DeleteCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gs, h4, h2);
+                        ref this.testCase_DeleteCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.gs;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.testCase_DeleteCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gs, h4, h2);
+                        ref this.testCase_DeleteCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
         }
@@ -563,23 +563,23 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> TestCase_MoveCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.gt;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.testCase_MoveCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gt, h4, h2);
+                        ref this.testCase_MoveCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.gt;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.testCase_MoveCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gt, h4, h2);
+                        ref this.testCase_MoveCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
         }
@@ -590,23 +590,23 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> TestCase_MoveStepCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.gu;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.testCase_MoveStepCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gu, h4, h2);
+                        ref this.testCase_MoveStepCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.gu;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.testCase_MoveStepCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gu, h4, h2);
+                        ref this.testCase_MoveStepCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
         }
@@ -617,19 +617,19 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> TestCase_DeleteStepCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.gv;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.testCase_DeleteStepCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gv, h4, h2);
+                        ref this.testCase_DeleteStepCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
             // Unsubscribing follows the same rule as every event here. Null or unknown handlers
             // leave the list as it was, and removing the last handler leaves the field null.
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.gv;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.testCase_DeleteStepCompleted;
                 System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
                 do  {
                     h2 = h3;
@@ -637,7 +637,7 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
                     // changes h2 in place.
                     System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(h2, value));
                     h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.gv, h4, h2);
+                        ref this.testCase_DeleteStepCompleted, h4, h2);
                 } while (object.ReferenceEquals(h3, h2) == false);
             }
         }

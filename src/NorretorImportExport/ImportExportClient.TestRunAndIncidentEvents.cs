@@ -3,47 +3,47 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
 
     public partial class ImportExportClient : System.ServiceModel.ClientBase<IImportExport>, IImportExport {
         
-        private System.EventHandler<TestRun_CreateFromTestCasesCompletedEventArgs> gw;
+        private System.EventHandler<TestRun_CreateFromTestCasesCompletedEventArgs> testRun_CreateFromTestCasesCompleted;
         
-        private System.EventHandler<TestRun_CountCompletedEventArgs> gx;
+        private System.EventHandler<TestRun_CountCompletedEventArgs> testRun_CountCompleted;
         
-        private System.EventHandler<TestRun_CreateFromTestSetCompletedEventArgs> gy;
+        private System.EventHandler<TestRun_CreateFromTestSetCompletedEventArgs> testRun_CreateFromTestSetCompleted;
         
-        private System.EventHandler<TestRun_CreateForAutomationHostCompletedEventArgs> gz;
+        private System.EventHandler<TestRun_CreateForAutomationHostCompletedEventArgs> testRun_CreateForAutomationHostCompleted;
         
-        private System.EventHandler<TestRun_CreateForAutomatedTestSetCompletedEventArgs> ha;
+        private System.EventHandler<TestRun_CreateForAutomatedTestSetCompletedEventArgs> testRun_CreateForAutomatedTestSetCompleted;
         
-        private System.EventHandler<TestRun_RecordAutomated1CompletedEventArgs> hb;
+        private System.EventHandler<TestRun_RecordAutomated1CompletedEventArgs> testRun_RecordAutomated1Completed;
         
-        private System.EventHandler<TestRun_RecordAutomated2CompletedEventArgs> hc;
+        private System.EventHandler<TestRun_RecordAutomated2CompletedEventArgs> testRun_RecordAutomated2Completed;
         
-        private System.EventHandler<TestRun_RecordAutomated3CompletedEventArgs> hd;
+        private System.EventHandler<TestRun_RecordAutomated3CompletedEventArgs> testRun_RecordAutomated3Completed;
         
-        private System.EventHandler<TestRun_RetrieveCompletedEventArgs> he;
+        private System.EventHandler<TestRun_RetrieveCompletedEventArgs> testRun_RetrieveCompleted;
         
-        private System.EventHandler<TestRun_RetrieveManualCompletedEventArgs> hf;
+        private System.EventHandler<TestRun_RetrieveManualCompletedEventArgs> testRun_RetrieveManualCompleted;
         
-        private System.EventHandler<Incident_RetrieveForOwnerCompletedEventArgs> hg;
+        private System.EventHandler<Incident_RetrieveForOwnerCompletedEventArgs> incident_RetrieveForOwnerCompleted;
         
-        private System.EventHandler<Incident_RetrieveNewCompletedEventArgs> hh;
+        private System.EventHandler<Incident_RetrieveNewCompletedEventArgs> incident_RetrieveNewCompleted;
         
-        private System.EventHandler<Incident_RetrievePrioritiesCompletedEventArgs> hi;
+        private System.EventHandler<Incident_RetrievePrioritiesCompletedEventArgs> incident_RetrievePrioritiesCompleted;
         
-        private System.EventHandler<Incident_RetrieveResolutionsCompletedEventArgs> hj;
+        private System.EventHandler<Incident_RetrieveResolutionsCompletedEventArgs> incident_RetrieveResolutionsCompleted;
         
-        private System.EventHandler<Incident_RetrieveSeveritiesCompletedEventArgs> hk;
+        private System.EventHandler<Incident_RetrieveSeveritiesCompletedEventArgs> incident_RetrieveSeveritiesCompleted;
         
-        private System.EventHandler<Incident_RetrieveStatusesCompletedEventArgs> hl;
+        private System.EventHandler<Incident_RetrieveStatusesCompletedEventArgs> incident_RetrieveStatusesCompleted;
         
-        private System.EventHandler<Incident_RetrieveTypesCompletedEventArgs> hm;
+        private System.EventHandler<Incident_RetrieveTypesCompletedEventArgs> incident_RetrieveTypesCompleted;
         
-        private System.EventHandler<Incident_RetrieveWorkflowFieldsCompletedEventArgs> hn;
+        private System.EventHandler<Incident_RetrieveWorkflowFieldsCompletedEventArgs> incident_RetrieveWorkflowFieldsCompleted;
         
-        private System.EventHandler<Incident_RetrieveWorkflowTransitionsCompletedEventArgs> ho;
+        private System.EventHandler<Incident_RetrieveWorkflowTransitionsCompletedEventArgs> incident_RetrieveWorkflowTransitionsCompleted;
         
-        private System.EventHandler<Incident_RetrieveWorkflowCustomPropertiesCompletedEventArgs> hp;
+        private System.EventHandler<Incident_RetrieveWorkflowCustomPropertiesCompletedEventArgs> incident_RetrieveWorkflowCustomPropertiesCompleted;
         
-        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> hq;
+        private System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> incident_UpdateCompleted;
         /// <summary>
         /// Each completion event has its own explicit add and remove accessors writing a separate
         /// delegate field, so subscribing to one operation's event never subscribes to another.
@@ -55,50 +55,50 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
                 // Delegate.Combine returns the base Delegate type, hence the cast. Both operands
                 // have the same delegate type, so the cast cannot fail. Adding a null handler
                 // leaves the current list as it was.
-                this.gw = ((System.EventHandler<TestRun_CreateFromTestCasesCompletedEventArgs>)(System.Delegate.Combine(this.gw, value)));
+                this.testRun_CreateFromTestCasesCompleted = ((System.EventHandler<TestRun_CreateFromTestCasesCompletedEventArgs>)(System.Delegate.Combine(this.testRun_CreateFromTestCasesCompleted, value)));
             }
             remove {
                 // Delegate.Remove drops only the last matching occurrence, so a handler added
                 // twice needs two removals. Removing a handler that was never added changes
                 // nothing. Removing the only remaining handler leaves null rather than an empty
                 // list, so anything reading the list has to expect null.
-                this.gw = ((System.EventHandler<TestRun_CreateFromTestCasesCompletedEventArgs>)(System.Delegate.Remove(this.gw, value)));
+                this.testRun_CreateFromTestCasesCompleted = ((System.EventHandler<TestRun_CreateFromTestCasesCompletedEventArgs>)(System.Delegate.Remove(this.testRun_CreateFromTestCasesCompleted, value)));
             }
         }
         
         public event System.EventHandler<TestRun_CountCompletedEventArgs> TestRun_CountCompleted {
             add {
-                this.gx = ((System.EventHandler<TestRun_CountCompletedEventArgs>)(System.Delegate.Combine(this.gx, value)));
+                this.testRun_CountCompleted = ((System.EventHandler<TestRun_CountCompletedEventArgs>)(System.Delegate.Combine(this.testRun_CountCompleted, value)));
             }
             remove {
-                this.gx = ((System.EventHandler<TestRun_CountCompletedEventArgs>)(System.Delegate.Remove(this.gx, value)));
+                this.testRun_CountCompleted = ((System.EventHandler<TestRun_CountCompletedEventArgs>)(System.Delegate.Remove(this.testRun_CountCompleted, value)));
             }
         }
         
         public event System.EventHandler<TestRun_CreateFromTestSetCompletedEventArgs> TestRun_CreateFromTestSetCompleted {
             add {
-                this.gy = ((System.EventHandler<TestRun_CreateFromTestSetCompletedEventArgs>)(System.Delegate.Combine(this.gy, value)));
+                this.testRun_CreateFromTestSetCompleted = ((System.EventHandler<TestRun_CreateFromTestSetCompletedEventArgs>)(System.Delegate.Combine(this.testRun_CreateFromTestSetCompleted, value)));
             }
             remove {
-                this.gy = ((System.EventHandler<TestRun_CreateFromTestSetCompletedEventArgs>)(System.Delegate.Remove(this.gy, value)));
+                this.testRun_CreateFromTestSetCompleted = ((System.EventHandler<TestRun_CreateFromTestSetCompletedEventArgs>)(System.Delegate.Remove(this.testRun_CreateFromTestSetCompleted, value)));
             }
         }
         
         public event System.EventHandler<TestRun_CreateForAutomationHostCompletedEventArgs> TestRun_CreateForAutomationHostCompleted {
             add {
-                this.gz = ((System.EventHandler<TestRun_CreateForAutomationHostCompletedEventArgs>)(System.Delegate.Combine(this.gz, value)));
+                this.testRun_CreateForAutomationHostCompleted = ((System.EventHandler<TestRun_CreateForAutomationHostCompletedEventArgs>)(System.Delegate.Combine(this.testRun_CreateForAutomationHostCompleted, value)));
             }
             remove {
-                this.gz = ((System.EventHandler<TestRun_CreateForAutomationHostCompletedEventArgs>)(System.Delegate.Remove(this.gz, value)));
+                this.testRun_CreateForAutomationHostCompleted = ((System.EventHandler<TestRun_CreateForAutomationHostCompletedEventArgs>)(System.Delegate.Remove(this.testRun_CreateForAutomationHostCompleted, value)));
             }
         }
         
         public event System.EventHandler<TestRun_CreateForAutomatedTestSetCompletedEventArgs> TestRun_CreateForAutomatedTestSetCompleted {
             add {
-                this.ha = ((System.EventHandler<TestRun_CreateForAutomatedTestSetCompletedEventArgs>)(System.Delegate.Combine(this.ha, value)));
+                this.testRun_CreateForAutomatedTestSetCompleted = ((System.EventHandler<TestRun_CreateForAutomatedTestSetCompletedEventArgs>)(System.Delegate.Combine(this.testRun_CreateForAutomatedTestSetCompleted, value)));
             }
             remove {
-                this.ha = ((System.EventHandler<TestRun_CreateForAutomatedTestSetCompletedEventArgs>)(System.Delegate.Remove(this.ha, value)));
+                this.testRun_CreateForAutomatedTestSetCompleted = ((System.EventHandler<TestRun_CreateForAutomatedTestSetCompletedEventArgs>)(System.Delegate.Remove(this.testRun_CreateForAutomatedTestSetCompleted, value)));
             }
         }
         
@@ -109,136 +109,136 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<TestRun_RecordAutomated1CompletedEventArgs> TestRun_RecordAutomated1Completed {
             add {
-                this.hb = ((System.EventHandler<TestRun_RecordAutomated1CompletedEventArgs>)(System.Delegate.Combine(this.hb, value)));
+                this.testRun_RecordAutomated1Completed = ((System.EventHandler<TestRun_RecordAutomated1CompletedEventArgs>)(System.Delegate.Combine(this.testRun_RecordAutomated1Completed, value)));
             }
             remove {
-                this.hb = ((System.EventHandler<TestRun_RecordAutomated1CompletedEventArgs>)(System.Delegate.Remove(this.hb, value)));
+                this.testRun_RecordAutomated1Completed = ((System.EventHandler<TestRun_RecordAutomated1CompletedEventArgs>)(System.Delegate.Remove(this.testRun_RecordAutomated1Completed, value)));
             }
         }
         
         public event System.EventHandler<TestRun_RecordAutomated2CompletedEventArgs> TestRun_RecordAutomated2Completed {
             add {
-                this.hc = ((System.EventHandler<TestRun_RecordAutomated2CompletedEventArgs>)(System.Delegate.Combine(this.hc, value)));
+                this.testRun_RecordAutomated2Completed = ((System.EventHandler<TestRun_RecordAutomated2CompletedEventArgs>)(System.Delegate.Combine(this.testRun_RecordAutomated2Completed, value)));
             }
             remove {
-                this.hc = ((System.EventHandler<TestRun_RecordAutomated2CompletedEventArgs>)(System.Delegate.Remove(this.hc, value)));
+                this.testRun_RecordAutomated2Completed = ((System.EventHandler<TestRun_RecordAutomated2CompletedEventArgs>)(System.Delegate.Remove(this.testRun_RecordAutomated2Completed, value)));
             }
         }
         
         public event System.EventHandler<TestRun_RecordAutomated3CompletedEventArgs> TestRun_RecordAutomated3Completed {
             add {
-                this.hd = ((System.EventHandler<TestRun_RecordAutomated3CompletedEventArgs>)(System.Delegate.Combine(this.hd, value)));
+                this.testRun_RecordAutomated3Completed = ((System.EventHandler<TestRun_RecordAutomated3CompletedEventArgs>)(System.Delegate.Combine(this.testRun_RecordAutomated3Completed, value)));
             }
             remove {
-                this.hd = ((System.EventHandler<TestRun_RecordAutomated3CompletedEventArgs>)(System.Delegate.Remove(this.hd, value)));
+                this.testRun_RecordAutomated3Completed = ((System.EventHandler<TestRun_RecordAutomated3CompletedEventArgs>)(System.Delegate.Remove(this.testRun_RecordAutomated3Completed, value)));
             }
         }
         
         public event System.EventHandler<TestRun_RetrieveCompletedEventArgs> TestRun_RetrieveCompleted {
             add {
-                this.he = ((System.EventHandler<TestRun_RetrieveCompletedEventArgs>)(System.Delegate.Combine(this.he, value)));
+                this.testRun_RetrieveCompleted = ((System.EventHandler<TestRun_RetrieveCompletedEventArgs>)(System.Delegate.Combine(this.testRun_RetrieveCompleted, value)));
             }
             remove {
-                this.he = ((System.EventHandler<TestRun_RetrieveCompletedEventArgs>)(System.Delegate.Remove(this.he, value)));
+                this.testRun_RetrieveCompleted = ((System.EventHandler<TestRun_RetrieveCompletedEventArgs>)(System.Delegate.Remove(this.testRun_RetrieveCompleted, value)));
             }
         }
         
         public event System.EventHandler<TestRun_RetrieveManualCompletedEventArgs> TestRun_RetrieveManualCompleted {
             add {
-                this.hf = ((System.EventHandler<TestRun_RetrieveManualCompletedEventArgs>)(System.Delegate.Combine(this.hf, value)));
+                this.testRun_RetrieveManualCompleted = ((System.EventHandler<TestRun_RetrieveManualCompletedEventArgs>)(System.Delegate.Combine(this.testRun_RetrieveManualCompleted, value)));
             }
             remove {
-                this.hf = ((System.EventHandler<TestRun_RetrieveManualCompletedEventArgs>)(System.Delegate.Remove(this.hf, value)));
+                this.testRun_RetrieveManualCompleted = ((System.EventHandler<TestRun_RetrieveManualCompletedEventArgs>)(System.Delegate.Remove(this.testRun_RetrieveManualCompleted, value)));
             }
         }
         
         public event System.EventHandler<Incident_RetrieveForOwnerCompletedEventArgs> Incident_RetrieveForOwnerCompleted {
             add {
-                this.hg = ((System.EventHandler<Incident_RetrieveForOwnerCompletedEventArgs>)(System.Delegate.Combine(this.hg, value)));
+                this.incident_RetrieveForOwnerCompleted = ((System.EventHandler<Incident_RetrieveForOwnerCompletedEventArgs>)(System.Delegate.Combine(this.incident_RetrieveForOwnerCompleted, value)));
             }
             remove {
-                this.hg = ((System.EventHandler<Incident_RetrieveForOwnerCompletedEventArgs>)(System.Delegate.Remove(this.hg, value)));
+                this.incident_RetrieveForOwnerCompleted = ((System.EventHandler<Incident_RetrieveForOwnerCompletedEventArgs>)(System.Delegate.Remove(this.incident_RetrieveForOwnerCompleted, value)));
             }
         }
         
         public event System.EventHandler<Incident_RetrieveNewCompletedEventArgs> Incident_RetrieveNewCompleted {
             add {
-                this.hh = ((System.EventHandler<Incident_RetrieveNewCompletedEventArgs>)(System.Delegate.Combine(this.hh, value)));
+                this.incident_RetrieveNewCompleted = ((System.EventHandler<Incident_RetrieveNewCompletedEventArgs>)(System.Delegate.Combine(this.incident_RetrieveNewCompleted, value)));
             }
             remove {
-                this.hh = ((System.EventHandler<Incident_RetrieveNewCompletedEventArgs>)(System.Delegate.Remove(this.hh, value)));
+                this.incident_RetrieveNewCompleted = ((System.EventHandler<Incident_RetrieveNewCompletedEventArgs>)(System.Delegate.Remove(this.incident_RetrieveNewCompleted, value)));
             }
         }
         
         public event System.EventHandler<Incident_RetrievePrioritiesCompletedEventArgs> Incident_RetrievePrioritiesCompleted {
             add {
-                this.hi = ((System.EventHandler<Incident_RetrievePrioritiesCompletedEventArgs>)(System.Delegate.Combine(this.hi, value)));
+                this.incident_RetrievePrioritiesCompleted = ((System.EventHandler<Incident_RetrievePrioritiesCompletedEventArgs>)(System.Delegate.Combine(this.incident_RetrievePrioritiesCompleted, value)));
             }
             remove {
-                this.hi = ((System.EventHandler<Incident_RetrievePrioritiesCompletedEventArgs>)(System.Delegate.Remove(this.hi, value)));
+                this.incident_RetrievePrioritiesCompleted = ((System.EventHandler<Incident_RetrievePrioritiesCompletedEventArgs>)(System.Delegate.Remove(this.incident_RetrievePrioritiesCompleted, value)));
             }
         }
         
         public event System.EventHandler<Incident_RetrieveResolutionsCompletedEventArgs> Incident_RetrieveResolutionsCompleted {
             add {
-                this.hj = ((System.EventHandler<Incident_RetrieveResolutionsCompletedEventArgs>)(System.Delegate.Combine(this.hj, value)));
+                this.incident_RetrieveResolutionsCompleted = ((System.EventHandler<Incident_RetrieveResolutionsCompletedEventArgs>)(System.Delegate.Combine(this.incident_RetrieveResolutionsCompleted, value)));
             }
             remove {
-                this.hj = ((System.EventHandler<Incident_RetrieveResolutionsCompletedEventArgs>)(System.Delegate.Remove(this.hj, value)));
+                this.incident_RetrieveResolutionsCompleted = ((System.EventHandler<Incident_RetrieveResolutionsCompletedEventArgs>)(System.Delegate.Remove(this.incident_RetrieveResolutionsCompleted, value)));
             }
         }
         
         public event System.EventHandler<Incident_RetrieveSeveritiesCompletedEventArgs> Incident_RetrieveSeveritiesCompleted {
             add {
-                this.hk = ((System.EventHandler<Incident_RetrieveSeveritiesCompletedEventArgs>)(System.Delegate.Combine(this.hk, value)));
+                this.incident_RetrieveSeveritiesCompleted = ((System.EventHandler<Incident_RetrieveSeveritiesCompletedEventArgs>)(System.Delegate.Combine(this.incident_RetrieveSeveritiesCompleted, value)));
             }
             remove {
-                this.hk = ((System.EventHandler<Incident_RetrieveSeveritiesCompletedEventArgs>)(System.Delegate.Remove(this.hk, value)));
+                this.incident_RetrieveSeveritiesCompleted = ((System.EventHandler<Incident_RetrieveSeveritiesCompletedEventArgs>)(System.Delegate.Remove(this.incident_RetrieveSeveritiesCompleted, value)));
             }
         }
         
         public event System.EventHandler<Incident_RetrieveStatusesCompletedEventArgs> Incident_RetrieveStatusesCompleted {
             add {
-                this.hl = ((System.EventHandler<Incident_RetrieveStatusesCompletedEventArgs>)(System.Delegate.Combine(this.hl, value)));
+                this.incident_RetrieveStatusesCompleted = ((System.EventHandler<Incident_RetrieveStatusesCompletedEventArgs>)(System.Delegate.Combine(this.incident_RetrieveStatusesCompleted, value)));
             }
             remove {
-                this.hl = ((System.EventHandler<Incident_RetrieveStatusesCompletedEventArgs>)(System.Delegate.Remove(this.hl, value)));
+                this.incident_RetrieveStatusesCompleted = ((System.EventHandler<Incident_RetrieveStatusesCompletedEventArgs>)(System.Delegate.Remove(this.incident_RetrieveStatusesCompleted, value)));
             }
         }
         
         public event System.EventHandler<Incident_RetrieveTypesCompletedEventArgs> Incident_RetrieveTypesCompleted {
             add {
-                this.hm = ((System.EventHandler<Incident_RetrieveTypesCompletedEventArgs>)(System.Delegate.Combine(this.hm, value)));
+                this.incident_RetrieveTypesCompleted = ((System.EventHandler<Incident_RetrieveTypesCompletedEventArgs>)(System.Delegate.Combine(this.incident_RetrieveTypesCompleted, value)));
             }
             remove {
-                this.hm = ((System.EventHandler<Incident_RetrieveTypesCompletedEventArgs>)(System.Delegate.Remove(this.hm, value)));
+                this.incident_RetrieveTypesCompleted = ((System.EventHandler<Incident_RetrieveTypesCompletedEventArgs>)(System.Delegate.Remove(this.incident_RetrieveTypesCompleted, value)));
             }
         }
         
         public event System.EventHandler<Incident_RetrieveWorkflowFieldsCompletedEventArgs> Incident_RetrieveWorkflowFieldsCompleted {
             add {
-                this.hn = ((System.EventHandler<Incident_RetrieveWorkflowFieldsCompletedEventArgs>)(System.Delegate.Combine(this.hn, value)));
+                this.incident_RetrieveWorkflowFieldsCompleted = ((System.EventHandler<Incident_RetrieveWorkflowFieldsCompletedEventArgs>)(System.Delegate.Combine(this.incident_RetrieveWorkflowFieldsCompleted, value)));
             }
             remove {
-                this.hn = ((System.EventHandler<Incident_RetrieveWorkflowFieldsCompletedEventArgs>)(System.Delegate.Remove(this.hn, value)));
+                this.incident_RetrieveWorkflowFieldsCompleted = ((System.EventHandler<Incident_RetrieveWorkflowFieldsCompletedEventArgs>)(System.Delegate.Remove(this.incident_RetrieveWorkflowFieldsCompleted, value)));
             }
         }
         
         public event System.EventHandler<Incident_RetrieveWorkflowTransitionsCompletedEventArgs> Incident_RetrieveWorkflowTransitionsCompleted {
             add {
-                this.ho = ((System.EventHandler<Incident_RetrieveWorkflowTransitionsCompletedEventArgs>)(System.Delegate.Combine(this.ho, value)));
+                this.incident_RetrieveWorkflowTransitionsCompleted = ((System.EventHandler<Incident_RetrieveWorkflowTransitionsCompletedEventArgs>)(System.Delegate.Combine(this.incident_RetrieveWorkflowTransitionsCompleted, value)));
             }
             remove {
-                this.ho = ((System.EventHandler<Incident_RetrieveWorkflowTransitionsCompletedEventArgs>)(System.Delegate.Remove(this.ho, value)));
+                this.incident_RetrieveWorkflowTransitionsCompleted = ((System.EventHandler<Incident_RetrieveWorkflowTransitionsCompletedEventArgs>)(System.Delegate.Remove(this.incident_RetrieveWorkflowTransitionsCompleted, value)));
             }
         }
         
         public event System.EventHandler<Incident_RetrieveWorkflowCustomPropertiesCompletedEventArgs> Incident_RetrieveWorkflowCustomPropertiesCompleted {
             add {
-                this.hp = ((System.EventHandler<Incident_RetrieveWorkflowCustomPropertiesCompletedEventArgs>)(System.Delegate.Combine(this.hp, value)));
+                this.incident_RetrieveWorkflowCustomPropertiesCompleted = ((System.EventHandler<Incident_RetrieveWorkflowCustomPropertiesCompletedEventArgs>)(System.Delegate.Combine(this.incident_RetrieveWorkflowCustomPropertiesCompleted, value)));
             }
             remove {
-                this.hp = ((System.EventHandler<Incident_RetrieveWorkflowCustomPropertiesCompletedEventArgs>)(System.Delegate.Remove(this.hp, value)));
+                this.incident_RetrieveWorkflowCustomPropertiesCompleted = ((System.EventHandler<Incident_RetrieveWorkflowCustomPropertiesCompletedEventArgs>)(System.Delegate.Remove(this.incident_RetrieveWorkflowCustomPropertiesCompleted, value)));
             }
         }
         
@@ -252,10 +252,10 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
                 // The accessors keep the same Combine and Remove rules as the events above,
                 // including in-order calls, duplicate handlers and a null list after the last
                 // removal.
-                this.hq = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(this.hq, value)));
+                this.incident_UpdateCompleted = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(this.incident_UpdateCompleted, value)));
             }
             remove {
-                this.hq = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(this.hq, value)));
+                this.incident_UpdateCompleted = ((System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(this.incident_UpdateCompleted, value)));
             }
         }
     }
