@@ -52,46 +52,43 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
             add {
                 // This is a single read of the backing field and serves as the starting guess for
                 // the swap. It may already be stale by the time the swap runs, and the loop below
-                // handles that case.
-                System.EventHandler<Task_RetrieveForOwnerCompletedEventArgs> h1 = this.task_RetrieveForOwnerCompleted;
-                // h3 carries the value CompareExchange last saw, so a failed pass restarts from
-                // the current list instead of rereading the field.
-                System.EventHandler<Task_RetrieveForOwnerCompletedEventArgs> h2, h3 = h1;
-                // The loop ends only when the field still held h2 at the moment of the swap. Under
-                // contention it can run several times. Each pass is cheap because it only rebuilds
-                // a delegate list, and it never blocks or takes a lock.
+                // handles that case. After each pass current carries the value CompareExchange last
+                // saw, so a failed pass restarts from that list instead of rereading the field.
+                System.EventHandler<Task_RetrieveForOwnerCompletedEventArgs> seen, current = this.task_RetrieveForOwnerCompleted;
+                // The loop ends only when the field still held seen at the moment of the swap.
+                // Under contention it can run several times. Each pass is cheap because it only
+                // rebuilds a delegate list, and it never blocks or takes a lock.
                 do  {
-                    h2 = h3;
-                    // Delegate lists are immutable, so Combine builds a new list and leaves h2
-                    // untouched. Readers that already took h2 keep calling the old set. When h2 is
-                    // null, Combine returns value itself, so the first subscriber becomes the
+                    seen = current;
+                    // Delegate lists are immutable, so Combine builds a new list and leaves seen
+                    // untouched. Readers that already took seen keep calling the old set. When seen
+                    // is null, Combine returns value itself, so the first subscriber becomes the
                     // whole list.
-                    System.EventHandler<Task_RetrieveForOwnerCompletedEventArgs> h4 = (System.EventHandler<Task_RetrieveForOwnerCompletedEventArgs>)(System.Delegate.Combine(h2, value));
-                    // The swap only succeeds if the field still holds h2, the list this thread
+                    System.EventHandler<Task_RetrieveForOwnerCompletedEventArgs> updated = (System.EventHandler<Task_RetrieveForOwnerCompletedEventArgs>)(System.Delegate.Combine(seen, value));
+                    // The swap only succeeds if the field still holds seen, the list this thread
                     // read. If another thread added or removed a handler in between,
                     // CompareExchange returns that newer list, and the loop rebuilds from it, so
                     // neither change is lost.
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.task_RetrieveForOwnerCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.task_RetrieveForOwnerCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
             // Unsubscribing uses the same compare-and-swap loop as add. A handler removed here can
             // still run once if a completion had already read the old list before the swap.
             remove {
-                System.EventHandler<Task_RetrieveForOwnerCompletedEventArgs> h1 = this.task_RetrieveForOwnerCompleted;
-                System.EventHandler<Task_RetrieveForOwnerCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<Task_RetrieveForOwnerCompletedEventArgs> seen, current = this.task_RetrieveForOwnerCompleted;
                 do  {
-                    h2 = h3;
+                    seen = current;
                     // Remove drops the last occurrence of value from the list. If value was never
                     // added, or is null, the list comes back unchanged and the swap still
                     // succeeds, so unsubscribing an unknown handler is harmless. Removing the only
                     // handler yields null.
-                    System.EventHandler<Task_RetrieveForOwnerCompletedEventArgs> h4 = (System.EventHandler<Task_RetrieveForOwnerCompletedEventArgs>)(System.Delegate.Remove(h2, value));
+                    System.EventHandler<Task_RetrieveForOwnerCompletedEventArgs> updated = (System.EventHandler<Task_RetrieveForOwnerCompletedEventArgs>)(System.Delegate.Remove(seen, value));
                     // This uses the same retry rule as add, so a remove racing with an add on
                     // another thread keeps both effects.
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.task_RetrieveForOwnerCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.task_RetrieveForOwnerCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
         }
         
@@ -102,26 +99,24 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<Task_RetrieveNewCompletedEventArgs> Task_RetrieveNewCompleted {
             add {
-                System.EventHandler<Task_RetrieveNewCompletedEventArgs> h1 = this.task_RetrieveNewCompleted;
-                System.EventHandler<Task_RetrieveNewCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<Task_RetrieveNewCompletedEventArgs> seen, current = this.task_RetrieveNewCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<Task_RetrieveNewCompletedEventArgs> h4 = (System.EventHandler<Task_RetrieveNewCompletedEventArgs>)(System.Delegate.Combine(h2, value));
+                    seen = current;
+                    System.EventHandler<Task_RetrieveNewCompletedEventArgs> updated = (System.EventHandler<Task_RetrieveNewCompletedEventArgs>)(System.Delegate.Combine(seen, value));
                     // A failed swap means another thread changed the list, and the next pass
                     // rebuilds the list from that newer value.
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.task_RetrieveNewCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.task_RetrieveNewCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
             remove {
-                System.EventHandler<Task_RetrieveNewCompletedEventArgs> h1 = this.task_RetrieveNewCompleted;
-                System.EventHandler<Task_RetrieveNewCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<Task_RetrieveNewCompletedEventArgs> seen, current = this.task_RetrieveNewCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<Task_RetrieveNewCompletedEventArgs> h4 = (System.EventHandler<Task_RetrieveNewCompletedEventArgs>)(System.Delegate.Remove(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.task_RetrieveNewCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<Task_RetrieveNewCompletedEventArgs> updated = (System.EventHandler<Task_RetrieveNewCompletedEventArgs>)(System.Delegate.Remove(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.task_RetrieveNewCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
         }
         
@@ -131,26 +126,24 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Task_UpdateCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.task_UpdateCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> seen, current = this.task_UpdateCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(h2, value));
+                    seen = current;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(seen, value));
                     // A pass that loses the race to another subscriber repeats with the list that
                     // subscriber installed.
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.task_UpdateCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.task_UpdateCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.task_UpdateCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> seen, current = this.task_UpdateCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.task_UpdateCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.task_UpdateCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
         }
         
@@ -160,26 +153,24 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<Task_CountCompletedEventArgs> Task_CountCompleted {
             add {
-                System.EventHandler<Task_CountCompletedEventArgs> h1 = this.task_CountCompleted;
-                System.EventHandler<Task_CountCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<Task_CountCompletedEventArgs> seen, current = this.task_CountCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<Task_CountCompletedEventArgs> h4 = (System.EventHandler<Task_CountCompletedEventArgs>)(System.Delegate.Combine(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.task_CountCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<Task_CountCompletedEventArgs> updated = (System.EventHandler<Task_CountCompletedEventArgs>)(System.Delegate.Combine(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.task_CountCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
             // Removing a handler that is subscribed twice takes away only one copy, so the handler
             // keeps running until it is removed again.
             remove {
-                System.EventHandler<Task_CountCompletedEventArgs> h1 = this.task_CountCompleted;
-                System.EventHandler<Task_CountCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<Task_CountCompletedEventArgs> seen, current = this.task_CountCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<Task_CountCompletedEventArgs> h4 = (System.EventHandler<Task_CountCompletedEventArgs>)(System.Delegate.Remove(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.task_CountCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<Task_CountCompletedEventArgs> updated = (System.EventHandler<Task_CountCompletedEventArgs>)(System.Delegate.Remove(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.task_CountCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
         }
         
@@ -189,25 +180,23 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Task_DeleteCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.task_DeleteCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> seen, current = this.task_DeleteCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(h2, value));
+                    seen = current;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(seen, value));
                     // This follows the same retry rule. Duplicate adds are not filtered out.
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.task_DeleteCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.task_DeleteCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.task_DeleteCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> seen, current = this.task_DeleteCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.task_DeleteCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.task_DeleteCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
         }
 
@@ -217,26 +206,24 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<TestCase_AddParameterCompletedEventArgs> TestCase_AddParameterCompleted {
             add {
-                System.EventHandler<TestCase_AddParameterCompletedEventArgs> h1 = this.testCase_AddParameterCompleted;
-                System.EventHandler<TestCase_AddParameterCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<TestCase_AddParameterCompletedEventArgs> seen, current = this.testCase_AddParameterCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<TestCase_AddParameterCompletedEventArgs> h4 = (System.EventHandler<TestCase_AddParameterCompletedEventArgs>)(System.Delegate.Combine(h2, value));
+                    seen = current;
+                    System.EventHandler<TestCase_AddParameterCompletedEventArgs> updated = (System.EventHandler<TestCase_AddParameterCompletedEventArgs>)(System.Delegate.Combine(seen, value));
                     // The swap retries until no other thread has changed this event's list since
                     // it was read.
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_AddParameterCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_AddParameterCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
             remove {
-                System.EventHandler<TestCase_AddParameterCompletedEventArgs> h1 = this.testCase_AddParameterCompleted;
-                System.EventHandler<TestCase_AddParameterCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<TestCase_AddParameterCompletedEventArgs> seen, current = this.testCase_AddParameterCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<TestCase_AddParameterCompletedEventArgs> h4 = (System.EventHandler<TestCase_AddParameterCompletedEventArgs>)(System.Delegate.Remove(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_AddParameterCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<TestCase_AddParameterCompletedEventArgs> updated = (System.EventHandler<TestCase_AddParameterCompletedEventArgs>)(System.Delegate.Remove(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_AddParameterCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
         }
         
@@ -246,24 +233,22 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<TestCase_CountCompletedEventArgs> TestCase_CountCompleted {
             add {
-                System.EventHandler<TestCase_CountCompletedEventArgs> h1 = this.testCase_CountCompleted;
-                System.EventHandler<TestCase_CountCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<TestCase_CountCompletedEventArgs> seen, current = this.testCase_CountCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<TestCase_CountCompletedEventArgs> h4 = (System.EventHandler<TestCase_CountCompletedEventArgs>)(System.Delegate.Combine(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_CountCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<TestCase_CountCompletedEventArgs> updated = (System.EventHandler<TestCase_CountCompletedEventArgs>)(System.Delegate.Combine(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_CountCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
             remove {
-                System.EventHandler<TestCase_CountCompletedEventArgs> h1 = this.testCase_CountCompleted;
-                System.EventHandler<TestCase_CountCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<TestCase_CountCompletedEventArgs> seen, current = this.testCase_CountCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<TestCase_CountCompletedEventArgs> h4 = (System.EventHandler<TestCase_CountCompletedEventArgs>)(System.Delegate.Remove(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_CountCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<TestCase_CountCompletedEventArgs> updated = (System.EventHandler<TestCase_CountCompletedEventArgs>)(System.Delegate.Remove(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_CountCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
         }
         
@@ -274,24 +259,22 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<TestCase_CreateCompletedEventArgs> TestCase_CreateCompleted {
             add {
-                System.EventHandler<TestCase_CreateCompletedEventArgs> h1 = this.testCase_CreateCompleted;
-                System.EventHandler<TestCase_CreateCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<TestCase_CreateCompletedEventArgs> seen, current = this.testCase_CreateCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<TestCase_CreateCompletedEventArgs> h4 = (System.EventHandler<TestCase_CreateCompletedEventArgs>)(System.Delegate.Combine(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_CreateCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<TestCase_CreateCompletedEventArgs> updated = (System.EventHandler<TestCase_CreateCompletedEventArgs>)(System.Delegate.Combine(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_CreateCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
             remove {
-                System.EventHandler<TestCase_CreateCompletedEventArgs> h1 = this.testCase_CreateCompleted;
-                System.EventHandler<TestCase_CreateCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<TestCase_CreateCompletedEventArgs> seen, current = this.testCase_CreateCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<TestCase_CreateCompletedEventArgs> h4 = (System.EventHandler<TestCase_CreateCompletedEventArgs>)(System.Delegate.Remove(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_CreateCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<TestCase_CreateCompletedEventArgs> updated = (System.EventHandler<TestCase_CreateCompletedEventArgs>)(System.Delegate.Remove(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_CreateCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
         }
         
@@ -300,24 +283,22 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<TestCase_CreateFolderCompletedEventArgs> TestCase_CreateFolderCompleted {
             add {
-                System.EventHandler<TestCase_CreateFolderCompletedEventArgs> h1 = this.testCase_CreateFolderCompleted;
-                System.EventHandler<TestCase_CreateFolderCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<TestCase_CreateFolderCompletedEventArgs> seen, current = this.testCase_CreateFolderCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<TestCase_CreateFolderCompletedEventArgs> h4 = (System.EventHandler<TestCase_CreateFolderCompletedEventArgs>)(System.Delegate.Combine(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_CreateFolderCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<TestCase_CreateFolderCompletedEventArgs> updated = (System.EventHandler<TestCase_CreateFolderCompletedEventArgs>)(System.Delegate.Combine(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_CreateFolderCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
             remove {
-                System.EventHandler<TestCase_CreateFolderCompletedEventArgs> h1 = this.testCase_CreateFolderCompleted;
-                System.EventHandler<TestCase_CreateFolderCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<TestCase_CreateFolderCompletedEventArgs> seen, current = this.testCase_CreateFolderCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<TestCase_CreateFolderCompletedEventArgs> h4 = (System.EventHandler<TestCase_CreateFolderCompletedEventArgs>)(System.Delegate.Remove(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_CreateFolderCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<TestCase_CreateFolderCompletedEventArgs> updated = (System.EventHandler<TestCase_CreateFolderCompletedEventArgs>)(System.Delegate.Remove(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_CreateFolderCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
         }
         
@@ -326,24 +307,22 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs> TestCase_CreateParameterTokenCompleted {
             add {
-                System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs> h1 = this.testCase_CreateParameterTokenCompleted;
-                System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs> seen, current = this.testCase_CreateParameterTokenCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs> h4 = (System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs>)(System.Delegate.Combine(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_CreateParameterTokenCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs> updated = (System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs>)(System.Delegate.Combine(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_CreateParameterTokenCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
             remove {
-                System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs> h1 = this.testCase_CreateParameterTokenCompleted;
-                System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs> seen, current = this.testCase_CreateParameterTokenCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs> h4 = (System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs>)(System.Delegate.Remove(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_CreateParameterTokenCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs> updated = (System.EventHandler<TestCase_CreateParameterTokenCompletedEventArgs>)(System.Delegate.Remove(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_CreateParameterTokenCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
         }
         
@@ -353,24 +332,22 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<TestCase_RetrieveCompletedEventArgs> TestCase_RetrieveCompleted {
             add {
-                System.EventHandler<TestCase_RetrieveCompletedEventArgs> h1 = this.testCase_RetrieveCompleted;
-                System.EventHandler<TestCase_RetrieveCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<TestCase_RetrieveCompletedEventArgs> seen, current = this.testCase_RetrieveCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<TestCase_RetrieveCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveCompletedEventArgs>)(System.Delegate.Combine(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_RetrieveCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<TestCase_RetrieveCompletedEventArgs> updated = (System.EventHandler<TestCase_RetrieveCompletedEventArgs>)(System.Delegate.Combine(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_RetrieveCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
             remove {
-                System.EventHandler<TestCase_RetrieveCompletedEventArgs> h1 = this.testCase_RetrieveCompleted;
-                System.EventHandler<TestCase_RetrieveCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<TestCase_RetrieveCompletedEventArgs> seen, current = this.testCase_RetrieveCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<TestCase_RetrieveCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveCompletedEventArgs>)(System.Delegate.Remove(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_RetrieveCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<TestCase_RetrieveCompletedEventArgs> updated = (System.EventHandler<TestCase_RetrieveCompletedEventArgs>)(System.Delegate.Remove(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_RetrieveCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
         }
         
@@ -379,24 +356,22 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs> TestCase_RetrieveByIdCompleted {
             add {
-                System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs> h1 = this.testCase_RetrieveByIdCompleted;
-                System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs> seen, current = this.testCase_RetrieveByIdCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs>)(System.Delegate.Combine(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_RetrieveByIdCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs> updated = (System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs>)(System.Delegate.Combine(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_RetrieveByIdCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
             remove {
-                System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs> h1 = this.testCase_RetrieveByIdCompleted;
-                System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs> seen, current = this.testCase_RetrieveByIdCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs>)(System.Delegate.Remove(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_RetrieveByIdCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs> updated = (System.EventHandler<TestCase_RetrieveByIdCompletedEventArgs>)(System.Delegate.Remove(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_RetrieveByIdCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
         }
         
@@ -405,24 +380,22 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs> TestCase_RetrieveByReleaseIdCompleted {
             add {
-                System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs> h1 = this.testCase_RetrieveByReleaseIdCompleted;
-                System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs> seen, current = this.testCase_RetrieveByReleaseIdCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs>)(System.Delegate.Combine(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_RetrieveByReleaseIdCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs> updated = (System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs>)(System.Delegate.Combine(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_RetrieveByReleaseIdCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
             remove {
-                System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs> h1 = this.testCase_RetrieveByReleaseIdCompleted;
-                System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs> seen, current = this.testCase_RetrieveByReleaseIdCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs>)(System.Delegate.Remove(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_RetrieveByReleaseIdCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs> updated = (System.EventHandler<TestCase_RetrieveByReleaseIdCompletedEventArgs>)(System.Delegate.Remove(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_RetrieveByReleaseIdCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
         }
         
@@ -431,24 +404,22 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs> TestCase_RetrieveByTestSetIdCompleted {
             add {
-                System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs> h1 = this.testCase_RetrieveByTestSetIdCompleted;
-                System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs> seen, current = this.testCase_RetrieveByTestSetIdCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs>)(System.Delegate.Combine(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_RetrieveByTestSetIdCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs> updated = (System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs>)(System.Delegate.Combine(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_RetrieveByTestSetIdCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
             remove {
-                System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs> h1 = this.testCase_RetrieveByTestSetIdCompleted;
-                System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs> seen, current = this.testCase_RetrieveByTestSetIdCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs>)(System.Delegate.Remove(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_RetrieveByTestSetIdCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs> updated = (System.EventHandler<TestCase_RetrieveByTestSetIdCompletedEventArgs>)(System.Delegate.Remove(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_RetrieveByTestSetIdCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
         }
         
@@ -458,24 +429,22 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs> TestCase_RetrieveForOwnerCompleted {
             add {
-                System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs> h1 = this.testCase_RetrieveForOwnerCompleted;
-                System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs> seen, current = this.testCase_RetrieveForOwnerCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs>)(System.Delegate.Combine(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_RetrieveForOwnerCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs> updated = (System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs>)(System.Delegate.Combine(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_RetrieveForOwnerCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
             remove {
-                System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs> h1 = this.testCase_RetrieveForOwnerCompleted;
-                System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs> seen, current = this.testCase_RetrieveForOwnerCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs>)(System.Delegate.Remove(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_RetrieveForOwnerCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs> updated = (System.EventHandler<TestCase_RetrieveForOwnerCompletedEventArgs>)(System.Delegate.Remove(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_RetrieveForOwnerCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
         }
         
@@ -484,24 +453,22 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> TestCase_RetrieveByFolderCompleted {
             add {
-                System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> h1 = this.testCase_RetrieveByFolderCompleted;
-                System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> seen, current = this.testCase_RetrieveByFolderCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs>)(System.Delegate.Combine(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_RetrieveByFolderCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> updated = (System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs>)(System.Delegate.Combine(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_RetrieveByFolderCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
             remove {
-                System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> h1 = this.testCase_RetrieveByFolderCompleted;
-                System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> seen, current = this.testCase_RetrieveByFolderCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> h4 = (System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs>)(System.Delegate.Remove(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_RetrieveByFolderCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs> updated = (System.EventHandler<TestCase_RetrieveByFolderCompletedEventArgs>)(System.Delegate.Remove(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_RetrieveByFolderCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
         }
         
@@ -511,24 +478,22 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> TestCase_UpdateCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.testCase_UpdateCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> seen, current = this.testCase_UpdateCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_UpdateCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_UpdateCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.testCase_UpdateCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> seen, current = this.testCase_UpdateCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_UpdateCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_UpdateCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
         }
         
@@ -537,24 +502,22 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> TestCase_DeleteCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.testCase_DeleteCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> seen, current = this.testCase_DeleteCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_DeleteCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_DeleteCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.testCase_DeleteCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> seen, current = this.testCase_DeleteCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_DeleteCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_DeleteCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
         }
         
@@ -563,24 +526,22 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> TestCase_MoveCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.testCase_MoveCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> seen, current = this.testCase_MoveCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_MoveCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_MoveCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.testCase_MoveCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> seen, current = this.testCase_MoveCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_MoveCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_MoveCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
         }
         
@@ -590,24 +551,22 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> TestCase_MoveStepCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.testCase_MoveStepCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> seen, current = this.testCase_MoveStepCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_MoveStepCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_MoveStepCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.testCase_MoveStepCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> seen, current = this.testCase_MoveStepCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_MoveStepCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_MoveStepCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
         }
         
@@ -617,28 +576,26 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// </summary>
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> TestCase_DeleteStepCompleted {
             add {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.testCase_DeleteStepCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> seen, current = this.testCase_DeleteStepCompleted;
                 do  {
-                    h2 = h3;
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_DeleteStepCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    seen = current;
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Combine(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_DeleteStepCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
             // Unsubscribing follows the same rule as every event here. Null or unknown handlers
             // leave the list as it was, and removing the last handler leaves the field null.
             remove {
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h1 = this.testCase_DeleteStepCompleted;
-                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h2, h3 = h1;
+                System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> seen, current = this.testCase_DeleteStepCompleted;
                 do  {
-                    h2 = h3;
+                    seen = current;
                     // Remove returns a new list, or the same one if nothing matched, and never
-                    // changes h2 in place.
-                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> h4 = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(h2, value));
-                    h3 = System.Threading.Interlocked.CompareExchange(
-                        ref this.testCase_DeleteStepCompleted, h4, h2);
-                } while (object.ReferenceEquals(h3, h2) == false);
+                    // changes seen in place.
+                    System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> updated = (System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs>)(System.Delegate.Remove(seen, value));
+                    current = System.Threading.Interlocked.CompareExchange(
+                        ref this.testCase_DeleteStepCompleted, updated, seen);
+                } while (object.ReferenceEquals(current, seen) == false);
             }
         }
     }
