@@ -159,7 +159,7 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         /// <summary>
-        /// Method for creating an automation engine from the RemoteAutomation engine class
+        /// Method for creating an automation engine from the RemoteAutomationEngine class
         /// </summary>
         /// <param name="remoteEngine">The remoteEngine to add</param>
         public Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport.RemoteAutomationEngine AutomationEngine_Create(Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport.RemoteAutomationEngine remoteEngine) {
@@ -169,7 +169,7 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         /// <summary>
-        /// Method for creating an automation engine from the RemoteAutomation engine class
+        /// Method for creating an automation engine from the RemoteAutomationEngine class
         /// </summary>
         /// <param name="remoteEngine">The remoteEngine to add</param>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -178,7 +178,7 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         /// <summary>
-        /// Method for creating an automation engine from the RemoteAutomation engine class
+        /// Method for creating an automation engine from the RemoteAutomationEngine class
         /// </summary>
         /// <param name="remoteEngine">The remoteEngine to add</param>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -217,7 +217,7 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         /// <summary>
-        /// Method for creating an automation engine from the RemoteAutomation engine class
+        /// Method for creating an automation engine from the RemoteAutomationEngine class
         /// </summary>
         /// <param name="remoteEngine">The remoteEngine to add</param>
         public void AutomationEngine_CreateAsync(Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport.RemoteAutomationEngine remoteEngine) {
@@ -225,7 +225,7 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         }
         
         /// <summary>
-        /// Method for creating an automation engine from the RemoteAutomation engine class
+        /// Method for creating an automation engine from the RemoteAutomationEngine class
         /// </summary>
         /// <param name="remoteEngine">The remoteEngine to add</param>
         public void AutomationEngine_CreateAsync(Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport.RemoteAutomationEngine remoteEngine, object userState) {
@@ -804,7 +804,7 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// Moves a requirement to be a child of another requirement
         /// </summary>
         /// <param name="requirementId">The requirement to be moved</param>
-        /// <param name="destinationRequirementId">The id of the new parent BinaryList id</param>
+        /// <param name="destinationRequirementId">The id of the new parent requirement</param>
         public void Requirement_Move(int requirementId, System.Nullable<int> destinationRequirementId) {
             // destinationRequirementId may be null, and null is passed to the service unchanged.
             base.Channel.Requirement_Move(requirementId, destinationRequirementId);
@@ -814,7 +814,7 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// Moves a requirement to be a child of another requirement
         /// </summary>
         /// <param name="requirementId">The requirement to be moved</param>
-        /// <param name="destinationRequirementId">The id of the new parent BinaryList id</param>
+        /// <param name="destinationRequirementId">The id of the new parent requirement</param>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.IAsyncResult BeginRequirement_Move(int requirementId, System.Nullable<int> destinationRequirementId, System.AsyncCallback callback, object asyncState) {
             // Both ids go to the channel in the same order as the synchronous call.
@@ -825,7 +825,7 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// Moves a requirement to be a child of another requirement
         /// </summary>
         /// <param name="requirementId">The requirement to be moved</param>
-        /// <param name="destinationRequirementId">The id of the new parent BinaryList id</param>
+        /// <param name="destinationRequirementId">The id of the new parent requirement</param>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public void EndRequirement_Move(System.IAsyncResult result) {
             // Surfaces any failure of the move started by BeginRequirement_Move.
@@ -866,7 +866,7 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// Moves a requirement to be a child of another requirement
         /// </summary>
         /// <param name="requirementId">The requirement to be moved</param>
-        /// <param name="destinationRequirementId">The id of the new parent BinaryList id</param>
+        /// <param name="destinationRequirementId">The id of the new parent requirement</param>
         public void Requirement_MoveAsync(int requirementId, System.Nullable<int> destinationRequirementId) {
             this.Requirement_MoveAsync(requirementId, destinationRequirementId, null);
         }
@@ -875,7 +875,7 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
         /// Moves a requirement to be a child of another requirement
         /// </summary>
         /// <param name="requirementId">The requirement to be moved</param>
-        /// <param name="destinationRequirementId">The id of the new parent BinaryList id</param>
+        /// <param name="destinationRequirementId">The id of the new parent requirement</param>
         public void Requirement_MoveAsync(int requirementId, System.Nullable<int> destinationRequirementId, object userState) {
             // The delegates are cached per client, as for the other operations.
             if ((this.onBeginRequirement_MoveDelegate == null)) {

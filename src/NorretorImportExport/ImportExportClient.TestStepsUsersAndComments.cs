@@ -4,8 +4,6 @@ namespace Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport {
     using System.Diagnostics;
     using System.ServiceModel;
     using System.Collections.Generic;
-    using Branonor.ElsaLix.Utilities.ProjectMigration;
-    using Branonor.ElsaLix.Utilities.ProjectMigration.NorretorImportExport;
     
     
     public partial class ImportExportClient : System.ServiceModel.ClientBase<IImportExport>, IImportExport {
